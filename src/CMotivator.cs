@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using SolnelioDB;
+using static VeldeTo.SolnelioDB;
 
 namespace VeldeTo
 {

@@ -2,20 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using SourceGrid2;
 using System.Drawing;
 using System.IO;
 using System.Data;
-using org.pdfclown.bytes;
-using org.pdfclown.documents;
-using org.pdfclown.files;
-using org.pdfclown.documents.interaction.forms;
-using org.pdfclown.documents.interaction.annotations;
-using org.pdfclown.tools;
-using org.pdfclown.documents.contents;
-using org.pdfclown.documents.contents.colorSpaces;
-using org.pdfclown.documents.contents.fonts;
-using org.pdfclown.bytes.filters;
 using System.Management;
 
 

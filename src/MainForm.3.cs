@@ -9,7 +9,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using SourceGrid2;
 using System.Data.OleDb;
 
 namespace VeldeTo

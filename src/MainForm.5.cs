@@ -11,8 +11,6 @@ using System.Runtime.CompilerServices;
 
 using System.Collections.Generic;
 
-using SourceGrid2;
-using SourceGrid2.Conditions;
 
 using System.Drawing.Imaging;
 

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using SourceGrid2.Cells;
-using SourceGrid2;
 using SGColors = System.Drawing.Color;
 using System.Drawing.Imaging;
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Management;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using SourceGrid2;
 
 namespace VeldeTo
 {

@@ -1,0 +1,10 @@
+using Xunit;
+
+namespace VeldeTo.Tests
+{
+    public class DataSetTests
+    {
+        [Fact]
+        public void Placeholder() { }
+    }
+}
