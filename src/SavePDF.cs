@@ -139,8 +139,8 @@ namespace VeldeTo
             document.Pages.Add(page);
             composer = new org.pdfclown.documents.contents.composition.PrimitiveComposer(page);
             string path = Application.ExecutablePath;
-            if (path.Contains("\\"))
-                path = path.Remove(path.LastIndexOf("\\"));
+            if (path.Contains(System.IO.Path.DirectorySeparatorChar.ToString()))
+                path = path.Remove(path.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
             // Loads the font from a fonts folder next to the executable; NewPage reuses this font,
             // so NewDocument must run first.
             font = org.pdfclown.documents.contents.fonts.Font.Get(document, path + System.IO.Path.DirectorySeparatorChar + "fonts" + System.IO.Path.DirectorySeparatorChar + "GenR102.TTF");
