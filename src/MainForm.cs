@@ -56,6 +56,42 @@ using System.Threading;namespace VeldeTo
       private bool is_selection_changed_enabled;
 
       private int archive_selected_row_id;
+
+      private const string xml_file = "SolnelioDB.xml";
+      private AddEmploee add_emploee_form;
+      private Reports reports_form;
+      private Settings settings_form;
+      private InitForm init_form;
+      private AggrReport aggr_report;
+      private string ids_filter = string.Empty;
+      private List<int> ids_filter_list = new List<int>();
+      private List<string> linkVisitedArray = new List<string>();
+      private List<System.Drawing.Bitmap> splitted_table = new List<System.Drawing.Bitmap>();
+      private int splitted_table_index = -1, processing_selected_row_id = -1, researching_selected_row_id = -1, prev_selected_row_index = -1;
+      private int page_counter, printing_page, printing_page_from, printing_page_to, help_button_shift;
+      private System.IO.FileStream load_stream;
+      private bool is_data_binding_enabled = true, is_sort_asc = true, is_sort_asc_archive = true, is_bs_researching_date = true, is_bs_processing_date = true;
+      private bool is_db_new, is_checked_all, is_archive_checked_all, is_researching_checked_all, is_processing_checked_all, is_editing;
+      private bool is_researching_dg_sorting, is_processing_dg_sorting, is_user_select_row_0, is_empty_sort, is_coded_fio_showed, is_coded_fio_showed_by_button;
+      private string prev_family_name = string.Empty, prev_name = string.Empty, prev_second_name = string.Empty;
+      private string report_state_test1_result, report_state_test2_result, report_state_test3_result, report_state_test2_add_text, report_state_test3_add_text, report_state_report_add_text;
+      private string report_state_fio_add_text, report_state_candidate_or_emploee_add_text, report_state_family_state_add_text, report_state_working_add_text;
+      private string report_state_department_add_text, report_state_dolzhnost_add_text, report_state_interpretation_add_text;
+      private DateTime report_state_date_birth_add_text;
+
+      public MainForm()
+      {
+         solnelioDB = new SolnelioDB();
+         main_selected_row_id = archive_selected_row_id = -1;
+         is_selection_changed_enabled = true;
+         InitializeComponent();
+         help_button_shift = Size.Width - helpButton.Location.X;
+         add_emploee_form = new AddEmploee();
+         reports_form = new Reports();
+         settings_form = new Settings(solnelioDB);
+         init_form = new InitForm();
+         init_form.Show();
+      }
 		
       /// <summary>
       /// Inserts one report into the first of the ten slots whose date is older than report_date or
