@@ -406,6 +406,7 @@ namespace VeldeTo
                 	}
                 }
             	}
+                saveDBToFile(Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf("\\") + 1) + "db.db");
             } catch (Exception exc) {
                 handleException(exc);
             }
