@@ -979,6 +979,8 @@ namespace VeldeTo
                 {
                     val = val + "a";
                 }
+                if (dolzhnostDataGridView.Rows[k].IsNewRow)
+                    break;
                 dolzhnostDataGridView.Rows[k].Cells["index"].Value = val;
             }
             solnelioDB.Dolzhnost.AcceptChanges();
@@ -993,6 +995,8 @@ namespace VeldeTo
                 {
                     val = val + "a";
                 }
+                if (departmentDataGridView.Rows[k].IsNewRow)
+                    break;
                 departmentDataGridView.Rows[k].Cells["index"].Value = val;
             }
             solnelioDB.Department.AcceptChanges();
@@ -1007,6 +1011,8 @@ namespace VeldeTo
                 {
                     val = val + "a";
                 }
+                if (operatorDataGridView.Rows[k].IsNewRow)
+                    break;
                 operatorDataGridView.Rows[k].Cells["index"].Value = val;
             }
             solnelioDB.Operator.AcceptChanges();
