@@ -1,0 +1,303 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace VeldeTo.Tests
+{
+    // Each test starts MainForm as Program.Main does (shown, so Load runs) and drives its handlers
+    // as a click would; modal message boxes and dialogs are answered from a timer.
+    public class MainFormTests : IDisposable
+    {
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        // MainForm reads and writes db.db at this path (MainForm_Load, MainForm_FormClosing).
+        static readonly string Db = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf("\\") + 1) + "db.db";
+        static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes, Ok = f => f.DialogResult = DialogResult.OK;
+
+        readonly Queue<Action<Form>> replies = new Queue<Action<Form>>();
+        readonly List<string> shown = new List<string>();
+        readonly Timer answerer = new Timer { Interval = 50 };
+        readonly List<MainForm> started = new List<MainForm>();
+        MainForm form;
+        SolnelioDB db;
+
+        public MainFormTests()
+        {
+            File.Delete(Db);
+            answerer.Tick += (s, e) =>
+            {
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (modal == null)
+                    return;
+                FieldInfo text = modal.GetType().GetField("msgbox_text", All);
+                shown.Add(text != null ? (string)text.GetValue(modal) : modal.Text);
+                if (replies.Count > 0)
+                    replies.Dequeue()(modal);
+                else
+                    modal.DialogResult = DialogResult.Cancel;
+            };
+            answerer.Start();
+            Start();
+            SolnelioDB.DepartmentRow department = db.Department.NewDepartmentRow();
+            department.name = "Отдел продаж";
+            db.Department.AddDepartmentRow(department);
+            SolnelioDB.DolzhnostRow dolzhnost = db.Dolzhnost.NewDolzhnostRow();
+            dolzhnost.name = "Менеджер";
+            db.Dolzhnost.AddDolzhnostRow(dolzhnost);
+        }
+
+        public void Dispose()
+        {
+            foreach (MainForm f in started)
+            {
+                foreach (string sub in new[] { "add_emploee_form", "reports_form", "settings_form", "init_form", "aggr_report" })
+                    ((Form)Field(f, sub))?.Dispose();
+                f.Dispose();
+            }
+            answerer.Dispose();
+            File.Delete(Db);
+        }
+
+        void Start()
+        {
+            form = new MainForm();
+            started.Add(form);
+            form.Show();
+            db = form.solnelioDB;
+        }
+
+        static object Field(object o, string name) => o.GetType().GetField(name, All).GetValue(o);
+        T Get<T>(string name) => (T)Field(form, name);
+        DataGridView Grid(string name) => Get<DataGridView>(name);
+        string Text(string label) => Get<Label>(label).Text;
+
+        // Runs a handler of MainForm, answering the modal windows it opens in order; returns the
+        // texts of the modal windows shown. A handler's error box (handleException) fails the test.
+        List<string> Click(string handler, params Action<Form>[] answers) => Raise(handler, EventArgs.Empty, answers);
+
+        List<string> Raise(string handler, EventArgs args, params Action<Form>[] answers)
+        {
+            shown.Clear();
+            foreach (Action<Form> answer in answers)
+                replies.Enqueue(answer);
+            typeof(MainForm).GetMethod(handler, All).Invoke(form, new object[] { null, args });
+            Assert.True(replies.Count == 0, string.Join(" | ", shown));
+            Assert.DoesNotContain(shown, m => m.Contains("Exception"));
+            return new List<string>(shown);
+        }
+
+        // The add/edit dialog filled in as a user does it, then OK.
+        static Action<Form> Fill(string familyName, string comment = "") => f =>
+        {
+            AddEmploee a = (AddEmploee)f;
+            a.familyNameTextBox.Text = familyName;
+            a.nameTextBox.Text = "Олег";
+            a.secondNameTextBox.Text = "Сергеевич";
+            a.candidateOrEmploeecheckedListBox.SetItemChecked(0, true);
+            a.commentTextBox.Text = comment;
+            foreach (ComboBox c in new[] { a.dolzhnostComboBox, a.departmentComboBox, a.sexComboBox, a.workingComboBox, a.familyStateComboBox, a.childComboBox })
+                c.SelectedIndex = 0;
+            a.DialogResult = DialogResult.OK;
+        };
+
+        SolnelioDB.EmploeesRow Add(string familyName)
+        {
+            Click("button1_Click", Fill(familyName));
+            return db.Emploees.Single(r => r.familyName == familyName);
+        }
+
+        void Select(DataGridView grid, SolnelioDB.EmploeesRow row)
+        {
+            foreach (DataGridViewRow r in grid.Rows)
+                if (((DataRowView)r.DataBoundItem).Row == row)
+                    grid.CurrentCell = r.Cells[1];
+        }
+
+        static string[] Names(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Select(r => ((SolnelioDB.EmploeesRow)((DataRowView)r.DataBoundItem).Row).familyName).ToArray();
+
+        [Fact]
+        public void AddsRecordsThroughTheDialog()
+        {
+            Add("Иванов");
+            Add("Петров");
+            Assert.Equal(new[] { "Иванов", "Петров" }, Names(Grid("mainDataGridView")).OrderBy(n => n));
+            SolnelioDB.EmploeesRow row = db.Emploees.Single(r => r.familyName == "Петров");
+            Assert.Equal("Петров Олег Сергеевич", row.FIO);
+            Assert.Equal("Отдел продаж", row.departmentString);
+            Assert.Equal('к', row.candidateOrEmploee);
+            Assert.Equal("2", Text("label12"));
+        }
+
+        [Fact]
+        public void EditsTheSelectedRecord()
+        {
+            Add("Иванов");
+            SolnelioDB.EmploeesRow row = Add("Петров");
+            Select(Grid("mainDataGridView"), row);
+            Click("button1_Click_1", f => { ((AddEmploee)f).familyNameTextBox.Text = "Сидоров"; f.DialogResult = DialogResult.OK; });
+            Assert.Equal("Сидоров Олег Сергеевич", row.FIO);
+            Assert.Equal(2, db.Emploees.Count);
+        }
+
+        [Fact]
+        public void DeletesTheCheckedRecord()
+        {
+            Add("Иванов");
+            Add("Петров").isChecked = true;
+            Assert.Contains("Вы действительно хотите удалить выбранные записи? Все данные будут утеряны безвозвратно!", Click("button2_Click", Yes));
+            Assert.Equal(new[] { "Иванов" }, Names(Grid("mainDataGridView")));
+            Assert.Equal("1", Text("label12"));
+        }
+
+        [Fact]
+        public void ArchivesAndRestoresARecord()
+        {
+            Add("Иванов");
+            SolnelioDB.EmploeesRow row = Add("Петров");
+            row.isChecked = true;
+            Click("button3_Click", Yes);
+            Assert.Equal(new[] { "Иванов" }, Names(Grid("mainDataGridView")));
+            Assert.Equal(new[] { "Петров" }, Names(Grid("archiveDataGridView")));
+            Assert.Equal("1", Text("label7"));
+            Select(Grid("archiveDataGridView"), row);
+            Click("repairButton_Click", Yes);
+            Assert.False(row.isArchive);
+            Assert.Empty(Names(Grid("archiveDataGridView")));
+            Assert.Equal(2, Grid("mainDataGridView").Rows.Count);
+        }
+
+        [Fact]
+        public void SearchesByTheStartOfTheFamilyNameOnEachTab()
+        {
+            foreach (SolnelioDB.EmploeesRow row in new[] { Add("Иванов"), Add("Петров") })
+                row.isResearching = row.isProcessing = true;
+            foreach (string tab in new[] { "searchFIOMainTextBox:mainDataGridView", "searchTextBox:researchingDataGridView", "searchFIOProcessingTextBox:processingDataGridView" })
+            {
+                Get<TextBox>(tab.Split(':')[0]).Text = "Пет";
+                Assert.Equal(new[] { "Петров" }, Names(Grid(tab.Split(':')[1])));
+            }
+            foreach (SolnelioDB.EmploeesRow row in db.Emploees)
+                row.isArchive = true;
+            Get<TextBox>("searchFIOArchiveTextBox").Text = "Ива";
+            Assert.Equal(new[] { "Иванов" }, Names(Grid("archiveDataGridView")));
+        }
+
+        [Fact]
+        public void ShowsOnlyTheCheckedThenTheHiddenRecords()
+        {
+            Add("Иванов");
+            Add("Петров").isChecked = true;
+            Click("stayButton_Click", Yes);
+            Assert.Equal(new[] { "Петров" }, Names(Grid("mainDataGridView")));
+            Click("showButton_Click", Yes);
+            Assert.Equal(2, Grid("mainDataGridView").Rows.Count);
+            Assert.Equal(new[] { "Скрытые записи отсутствуют!" }, Click("showButton_Click"));
+        }
+
+        [Fact]
+        public void HeaderCheckBoxChecksAllAndCounts()
+        {
+            Add("Иванов");
+            Add("Петров");
+            Raise("mainDataGridView_CellClick", new DataGridViewCellEventArgs(0, -1));
+            Assert.True(db.Emploees.All(r => r.isChecked));
+            Assert.Equal("2", Text("label15"));
+            Raise("mainDataGridView_CellClick", new DataGridViewCellEventArgs(0, -1));
+            Assert.Equal("0", Text("label15"));
+        }
+
+        [Fact]
+        public void SortsByTheFirstReportDate()
+        {
+            Add("Иванов").report1 = new DateTime(2021, 1, 1);
+            Add("Петров").report1 = new DateTime(2020, 1, 1);
+            Assert.Equal(new[] { "Иванов", "Петров" }, Names(Grid("mainDataGridView")));
+            Raise("mainDataGridView_CellClick", new DataGridViewCellEventArgs(6, -1));
+            Assert.Equal(new[] { "Петров", "Иванов" }, Names(Grid("mainDataGridView")));
+            Raise("mainDataGridView_CellClick", new DataGridViewCellEventArgs(6, -1));
+            Assert.Equal(new[] { "Иванов", "Петров" }, Names(Grid("mainDataGridView")));
+        }
+
+        [Fact]
+        public void RevealsCodedNamesAndMasksThemOnLeavingTheTab()
+        {
+            SolnelioDB.EmploeesRow row = Add("Петров");
+            row.isProcessing = true;
+            row.test1Result = "1";
+            row.fioCoded = "**********";
+            Get<TabControl>("tabControl1").SelectedIndex = 2;
+            Select(Grid("processingDataGridView"), row);
+            Click("button13_Click");
+            Assert.Equal(row.FIO, row.fioCoded);
+            Get<TabControl>("tabControl1").SelectedIndex = 0;
+            Assert.Equal("**********", row.fioCoded);
+        }
+
+        [Fact]
+        public void ChangesTheResearchDate()
+        {
+            SolnelioDB.EmploeesRow row = Add("Петров");
+            Select(Grid("mainDataGridView"), row);
+            Get<DateTimePicker>("dateTimePicker1").Value = new DateTime(2020, 5, 6);
+            Assert.Equal(new[] { "Сменить дату исследования?" }, Click("button16_Click", Yes));
+            Assert.Equal(new DateTime(2020, 5, 6), row.researchingDate.Date);
+            Assert.Equal(new DateTime(2020, 5, 6).ToShortDateString(), row.researchingDateString);
+        }
+
+        [Fact]
+        public void PrintsTheMainAndArchiveListsPageByPage()
+        {
+            for (int i = 0; i < 40; i++)
+            {
+                SolnelioDB.EmploeesRow row = db.Emploees.NewEmploeesRow();
+                row.familyName = row.FIO = "Сотрудник " + i;
+                row.isArchive = i >= 35;
+                db.Emploees.AddEmploeesRow(row);
+            }
+            Assert.Equal(2, Print(0));
+            Assert.Equal(1, Print(2));
+        }
+
+        // Mono refuses every page setting without an installed printer, so the test plays the
+        // printer: it sets the section as button11_Click (0) and printArchiveButton_Click (2) do and
+        // pulls landscape A4 pages through the document's PrintPage event until there are no more.
+        int Print(int section)
+        {
+            foreach (string field in new[] { "page_counter", "splitted_table_index", "printing_page_to" })
+                typeof(MainForm).GetField(field, All).SetValue(form, field == "page_counter" ? section : field == "printing_page_to" ? int.MaxValue : -1);
+            PrintDocument document = Get<PrintDocument>("printDocument");
+            PrintPageEventArgs page;
+            int pages = 0;
+            do
+            {
+                using (Bitmap sheet = new Bitmap(1169, 827))
+                using (Graphics g = Graphics.FromImage(sheet))
+                {
+                    page = new PrintPageEventArgs(g, new Rectangle(10, 10, 1149, 807), new Rectangle(0, 0, 1169, 827), null);
+                    typeof(PrintDocument).GetMethod("OnPrintPage", All).Invoke(document, new object[] { page });
+                    Assert.NotEqual(Color.FromArgb(0, 0, 0, 0), sheet.GetPixel(40, 60));
+                    pages++;
+                }
+            } while (page.HasMorePages);
+            return pages;
+        }
+
+        [Fact]
+        public void SavesOnExitAndLoadsAtStart()
+        {
+            Add("Иванов");
+            Add("Петров").isArchive = true;
+            Assert.Equal(new[] { "Хотите выйти из программы?" }, Raise("MainForm_FormClosing", new FormClosingEventArgs(CloseReason.UserClosing, false), Yes));
+            Start();
+            Assert.Equal(new[] { "Иванов" }, Names(Grid("mainDataGridView")));
+            Assert.Equal(new[] { "Петров" }, Names(Grid("archiveDataGridView")));
+            Assert.Equal("Менеджер", db.Emploees[0].dolzhnostString);
+        }
+    }
+}
