@@ -422,8 +422,10 @@ namespace VeldeTo
             else
             {
                 // While a sort is in progress, the selection changes come from reordering, and
-                // saving them would overwrite the row that should be restored.
-                if (!is_researching_dg_sorting)
+                // saving them would overwrite the row that should be restored. Mono rebuilds the
+                // rows when a record moves in the sorted list and selects one before its cells are
+                // bound, so the id cell can be null then.
+                if (!is_researching_dg_sorting && researchingDataGridView.Rows[researchingDataGridView.SelectedRows[0].Index].Cells["dataGridViewTextBoxColumn39"].Value != null)
                     researching_selected_row_id = int.Parse(researchingDataGridView.Rows[researchingDataGridView.SelectedRows[0].Index].Cells["dataGridViewTextBoxColumn39"].Value.ToString());
             }
         }

@@ -697,11 +697,12 @@ using System.Threading;namespace VeldeTo
             }
          }
          // With no selection, focus goes back to the grid. While sorting, the remembered id is
-         // left as it is so that it can be reselected afterwards.
+         // left as it is so that it can be reselected afterwards. Mono selects a row while it
+         // removes or rebuilds rows, when the id cell can be null.
          if (mainDataGridView.SelectedRows.Count == 0)
             mainDataGridView.Select();
          else 
-            if (!is_main_dg_sorting)
+            if (!is_main_dg_sorting && mainDataGridView.Rows[mainDataGridView.SelectedRows[0].Index].Cells["id"].Value != null)
                main_selected_row_id = int.Parse(mainDataGridView.Rows[mainDataGridView.SelectedRows[0].Index].Cells["id"].Value.ToString());
       }
 		
@@ -797,7 +798,7 @@ using System.Threading;namespace VeldeTo
             if (archiveDataGridView.SelectedRows.Count == 0)
                archiveDataGridView.Select();
             else
-               if (!is_archive_dg_sorting)
+               if (!is_archive_dg_sorting && archiveDataGridView.Rows[archiveDataGridView.SelectedRows[0].Index].Cells["archive_id"].Value != null)
                   archive_selected_row_id = int.Parse(archiveDataGridView.Rows[archiveDataGridView.SelectedRows[0].Index].Cells["archive_id"].Value.ToString());
             if (answersPlusTimerArchive.Enabled == true)
             {
