@@ -839,6 +839,7 @@ namespace VeldeTo
             bsArchive.RaiseListChangedEvents = enabled;
             bsProcessing.RaiseListChangedEvents = enabled;
             bsResearching.RaiseListChangedEvents = enabled;
+            if (enabled) { bsActiveEmploees.ResetBindings(false); bsArchive.ResetBindings(false); bsProcessing.ResetBindings(false); bsResearching.ResetBindings(false); }
             mainDataGridView.DataSource = enabled ? bsActiveEmploees : null;
             archiveDataGridView.DataSource = enabled ? bsArchive : null;
             processingDataGridView.DataSource = enabled ? bsProcessing : null;

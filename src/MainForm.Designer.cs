@@ -1596,7 +1596,7 @@ namespace VeldeTo
             // 
             // helpButton
             // 
-            this.helpButton.Location = new System.Drawing.Point(1218, 0);
+            this.helpButton.Location = new System.Drawing.Point(1224, 0);
             this.helpButton.Name = "helpButton";
             this.helpButton.Size = new System.Drawing.Size(26, 21);
             this.helpButton.TabIndex = 0;
@@ -1608,7 +1608,7 @@ namespace VeldeTo
             // 
             this.pictureBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.pictureBox1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBox1.Location = new System.Drawing.Point(1090, 0);
+            this.pictureBox1.Location = new System.Drawing.Point(1094, 0);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(128, 21);
             this.pictureBox1.TabIndex = 1;

@@ -85,7 +85,8 @@ using System.Threading;namespace VeldeTo
          main_selected_row_id = archive_selected_row_id = -1;
          is_selection_changed_enabled = true;
          InitializeComponent();
-         help_button_shift = Size.Width - helpButton.Location.X;
+         helpButton.Left = ClientSize.Width - helpButton.Width;
+         help_button_shift = Size.Width - helpButton.Left;
          add_emploee_form = new AddEmploee();
          reports_form = new Reports();
          settings_form = new Settings(solnelioDB);

@@ -9,6 +9,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+// Windows Forms under Mono share one display connection, the open-forms list and the native font
+// code between threads: test classes that show forms must not run in parallel.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace VeldeTo.Tests
 {
     // Each test starts MainForm as Program.Main does (shown, so Load runs) and drives its handlers
@@ -32,7 +36,7 @@ namespace VeldeTo.Tests
             File.Delete(Db);
             answerer.Tick += (s, e) =>
             {
-                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !f.InvokeRequired);
                 if (modal == null)
                     return;
                 FieldInfo text = modal.GetType().GetField("msgbox_text", All);
@@ -175,17 +179,22 @@ namespace VeldeTo.Tests
         [Fact]
         public void SearchesByTheStartOfTheFamilyNameOnEachTab()
         {
-            foreach (SolnelioDB.EmploeesRow row in new[] { Add("Иванов"), Add("Петров") })
+            foreach (SolnelioDB.EmploeesRow row in new[] { Add("Петров"), Add("Иванов") })
                 row.isResearching = row.isProcessing = true;
+            shown.Clear();
+            // The last row is selected, so the found row sits where a shorter list has no row.
             foreach (string tab in new[] { "searchFIOMainTextBox:mainDataGridView", "searchTextBox:researchingDataGridView", "searchFIOProcessingTextBox:processingDataGridView" })
             {
+                Select(Grid(tab.Split(':')[1]), db.Emploees[1]);
                 Get<TextBox>(tab.Split(':')[0]).Text = "Пет";
                 Assert.Equal(new[] { "Петров" }, Names(Grid(tab.Split(':')[1])));
             }
             foreach (SolnelioDB.EmploeesRow row in db.Emploees)
                 row.isArchive = true;
-            Get<TextBox>("searchFIOArchiveTextBox").Text = "Ива";
-            Assert.Equal(new[] { "Иванов" }, Names(Grid("archiveDataGridView")));
+            Select(Grid("archiveDataGridView"), db.Emploees[1]);
+            Get<TextBox>("searchFIOArchiveTextBox").Text = "Пет";
+            Assert.Equal(new[] { "Петров" }, Names(Grid("archiveDataGridView")));
+            Assert.Empty(shown);
         }
 
         [Fact]
