@@ -259,6 +259,98 @@ namespace VeldeTo.Tests
             Assert.Equal(new DateTime(2020, 5, 6).ToShortDateString(), row.researchingDateString);
         }
 
+        // A record with a stored report in slot 1, as finishing the processing leaves it.
+        SolnelioDB.EmploeesRow Reported(string familyName)
+        {
+            SolnelioDB.EmploeesRow row = Add(familyName);
+            row.report1 = new DateTime(2024, 2, 1);
+            row.reportString1 = "01.02.2024";
+            row.test2Result = "2\n0 1 2\n0 1 3\n\n";
+            SolnelioDB.ReportsRow report = db.Reports.NewReportsRow();
+            report.name = row.reportString1 + "_" + row.id;
+            report.test2Result = row.test2Result;
+            report.researching_FIO = row.FIO;
+            report.researching_dateBirth = row.dateBirth;
+            db.Reports.AddReportsRow(report);
+            return row;
+        }
+
+        [Fact]
+        public void ShowsAStoredReportAndAProcessingRecordsReport()
+        {
+            SolnelioDB.EmploeesRow row = Reported("Петров");
+            Reports shown = null;
+            Raise("mainDataGridView_CellClick", new DataGridViewCellEventArgs(6, 0), f =>
+            {
+                shown = (Reports)f;
+                f.Controls.Find("testsReportAdditionTextBox", true)[0].Text = "Вывод";
+                f.DialogResult = DialogResult.Cancel;
+            });
+            Assert.Equal("Эффективный Сотрудник/Отчет/" + row.FIO, shown.Text);
+            Assert.Equal("Вывод", db.Reports[0].additionText);
+            Assert.Equal("", row.testsReportAdditionText);
+
+            row.isProcessing = true;
+            row.fioCoded = "**********";
+            Get<TabControl>("tabControl1").SelectedIndex = 2;
+            Select(Grid("processingDataGridView"), row);
+            Click("showReportButton_Click", f => f.DialogResult = DialogResult.Cancel);
+            Assert.Equal("Эффективный Сотрудник/Отчет/**********", shown.Text);
+            Assert.Equal(row.FIO, shown.fioCoded);
+        }
+
+        [Fact]
+        public void OpensAnAggregatedReportMadeFromTheCheckedRecords()
+        {
+            Reported("Петров").isChecked = true;
+            Reported("Иванов");
+            Assert.Equal(new[] { "Данная операция недоступна в демо-версии программы!" }, Click("agregationButton_Click"));
+            // makeAggrReport is what the demo-blocked button would run.
+            typeof(MainForm).GetMethod("makeAggrReport", All).Invoke(form, new object[] { "Отдел продаж" });
+            string name = DateTime.Now.ToString("dd.MM.yyyy");
+            Click("agrShowButton_Click", f =>
+            {
+                AggrView view = (AggrView)f;
+                Assert.Equal(name, view.dataGridView.Rows[0].Cells[0].Value);
+                Assert.Equal("Отдел продаж", view.dataGridView.Rows[0].Cells[0].ToolTipText);
+                view.name = name;
+                f.DialogResult = DialogResult.OK;
+            });
+            AggrReport report = Get<AggrReport>("aggr_report");
+            Assert.True(report.Visible);
+            Assert.Equal(new[] { "Петров Олег Сергеевич" }, ((DataGridView)Field(report, "mainDataGridView")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FIO"].Value));
+        }
+
+        [Fact]
+        public void SettingsAddsRenamesAndRefusesToDeleteAUsedDepartment()
+        {
+            SolnelioDB.EmploeesRow row = Add("Петров");
+            Click("settingsButton_Click", f =>
+            {
+                Settings settings = (Settings)f;
+                DataGridView departments = settings.departmentDataGridView;
+                // Mono's grid adds its new-entry row twice (the first time with no name, which the
+                // table refuses), so the entry goes into the bound table as that row would put it.
+                SolnelioDB.DepartmentRow added = db.Department.NewDepartmentRow();
+                added.name = "Бухгалтерия";
+                db.Department.AddDepartmentRow(added);
+                DataGridViewRow used = departments.Rows.Cast<DataGridViewRow>().First(r => "Отдел продаж".Equals(r.Cells["name"].Value));
+                departments.CurrentCell = used.Cells["name"];
+                departments.BeginEdit(true);
+                departments.EditingControl.Text = "Отдел кадров";
+                departments.EndEdit();
+                f.BeginInvoke(new Action(() =>
+                {
+                    ((Button)f.Controls.Find("departmentButton", true)[0]).PerformClick();
+                    ((Button)f.Controls.Find("okButton", true)[0]).PerformClick();
+                }));
+            }, Ok, Yes);
+            Assert.Contains("Значение не может быть удалено! Оно используется в базе!", shown);
+            Assert.Equal("Отдел кадров", row.departmentString);
+            Assert.Equal(new[] { "Бухгалтерия", "Отдел кадров" }, db.Department.Select(d => d.name).OrderBy(n => n));
+            Assert.All(db.Department, d => Assert.Equal(DataRowState.Unchanged, d.RowState));
+        }
+
         [Fact]
         public void PrintsTheMainAndArchiveListsPageByPage()
         {
