@@ -9,10 +9,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
-// Windows Forms under Mono share one display connection, the open-forms list and the native font
-// code between threads: test classes that show forms must not run in parallel.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace VeldeTo.Tests
 {
     // Each test starts MainForm as Program.Main does (shown, so Load runs) and drives its handlers
