@@ -752,6 +752,7 @@ namespace VeldeTo {
                 base.Columns.Add(this.columnindex);
                 this.columnid.AutoIncrement = true;
                 this.columnname.AllowDBNull = false;
+                this.columnname.DefaultValue = ((string)(""));
                 this.columncolorNumber.AllowDBNull = false;
                 this.columncolorNumber.DefaultValue = ((int)(0));
                 this.columnindex.AllowDBNull = false;
@@ -873,6 +874,7 @@ namespace VeldeTo {
                 base.Columns.Add(this.columnindex);
                 this.columnid.AutoIncrement = true;
                 this.columnname.AllowDBNull = false;
+                this.columnname.DefaultValue = ((string)(""));
                 this.columncolorNumber.AllowDBNull = false;
                 this.columncolorNumber.DefaultValue = ((int)(0));
                 this.columnindex.AllowDBNull = false;
@@ -994,6 +996,7 @@ namespace VeldeTo {
                 base.Columns.Add(this.columnindex);
                 this.columnid.AutoIncrement = true;
                 this.columnname.AllowDBNull = false;
+                this.columnname.DefaultValue = ((string)(""));
                 this.columncolorNumber.AllowDBNull = false;
                 this.columncolorNumber.DefaultValue = ((int)(0));
                 this.columnindex.AllowDBNull = false;
