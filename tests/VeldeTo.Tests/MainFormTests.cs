@@ -11,116 +11,8 @@ using Xunit;
 
 namespace VeldeTo.Tests
 {
-    // Each test starts MainForm as Program.Main does (shown, so Load runs) and drives its handlers
-    // as a click would; modal message boxes and dialogs are answered from a timer.
-    public class MainFormTests : IDisposable
+    public class MainFormTests : MainFormHarness
     {
-        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
-        // MainForm reads and writes db.db at this path (MainForm_Load, MainForm_FormClosing).
-        static readonly string Db = Application.ExecutablePath.Remove(Application.ExecutablePath.LastIndexOf("\\") + 1) + "db.db";
-        static readonly Action<Form> Yes = f => f.DialogResult = DialogResult.Yes, Ok = f => f.DialogResult = DialogResult.OK;
-
-        readonly Queue<Action<Form>> replies = new Queue<Action<Form>>();
-        readonly List<string> shown = new List<string>();
-        readonly Timer answerer = new Timer { Interval = 50 };
-        readonly List<MainForm> started = new List<MainForm>();
-        MainForm form;
-        SolnelioDB db;
-
-        public MainFormTests()
-        {
-            File.Delete(Db);
-            answerer.Tick += (s, e) =>
-            {
-                Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (modal == null)
-                    return;
-                FieldInfo text = modal.GetType().GetField("msgbox_text", All);
-                shown.Add(text != null ? (string)text.GetValue(modal) : modal.Text);
-                if (replies.Count > 0)
-                    replies.Dequeue()(modal);
-                else
-                    modal.DialogResult = DialogResult.Cancel;
-            };
-            answerer.Start();
-            Start();
-            SolnelioDB.DepartmentRow department = db.Department.NewDepartmentRow();
-            department.name = "Отдел продаж";
-            db.Department.AddDepartmentRow(department);
-            SolnelioDB.DolzhnostRow dolzhnost = db.Dolzhnost.NewDolzhnostRow();
-            dolzhnost.name = "Менеджер";
-            db.Dolzhnost.AddDolzhnostRow(dolzhnost);
-        }
-
-        public void Dispose()
-        {
-            foreach (MainForm f in started)
-            {
-                foreach (string sub in new[] { "add_emploee_form", "reports_form", "settings_form", "init_form", "aggr_report" })
-                    ((Form)Field(f, sub))?.Dispose();
-                f.Dispose();
-            }
-            answerer.Dispose();
-            File.Delete(Db);
-        }
-
-        void Start()
-        {
-            form = new MainForm();
-            started.Add(form);
-            form.Show();
-            db = form.solnelioDB;
-        }
-
-        static object Field(object o, string name) => o.GetType().GetField(name, All).GetValue(o);
-        T Get<T>(string name) => (T)Field(form, name);
-        DataGridView Grid(string name) => Get<DataGridView>(name);
-        string Text(string label) => Get<Label>(label).Text;
-
-        // Runs a handler of MainForm, answering the modal windows it opens in order; returns the
-        // texts of the modal windows shown. A handler's error box (handleException) fails the test.
-        List<string> Click(string handler, params Action<Form>[] answers) => Raise(handler, EventArgs.Empty, answers);
-
-        List<string> Raise(string handler, EventArgs args, params Action<Form>[] answers)
-        {
-            shown.Clear();
-            foreach (Action<Form> answer in answers)
-                replies.Enqueue(answer);
-            typeof(MainForm).GetMethod(handler, All).Invoke(form, new object[] { null, args });
-            Assert.True(replies.Count == 0, string.Join(" | ", shown));
-            Assert.DoesNotContain(shown, m => m.Contains("Exception"));
-            return new List<string>(shown);
-        }
-
-        // The add/edit dialog filled in as a user does it, then OK.
-        static Action<Form> Fill(string familyName, string comment = "") => f =>
-        {
-            AddEmploee a = (AddEmploee)f;
-            a.familyNameTextBox.Text = familyName;
-            a.nameTextBox.Text = "Олег";
-            a.secondNameTextBox.Text = "Сергеевич";
-            a.candidateOrEmploeecheckedListBox.SetItemChecked(0, true);
-            a.commentTextBox.Text = comment;
-            foreach (ComboBox c in new[] { a.dolzhnostComboBox, a.departmentComboBox, a.sexComboBox, a.workingComboBox, a.familyStateComboBox, a.childComboBox })
-                c.SelectedIndex = 0;
-            a.DialogResult = DialogResult.OK;
-        };
-
-        SolnelioDB.EmploeesRow Add(string familyName)
-        {
-            Click("button1_Click", Fill(familyName));
-            return db.Emploees.Single(r => r.familyName == familyName);
-        }
-
-        void Select(DataGridView grid, SolnelioDB.EmploeesRow row)
-        {
-            foreach (DataGridViewRow r in grid.Rows)
-                if (((DataRowView)r.DataBoundItem).Row == row)
-                    grid.CurrentCell = r.Cells[1];
-        }
-
-        static string[] Names(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Select(r => ((SolnelioDB.EmploeesRow)((DataRowView)r.DataBoundItem).Row).familyName).ToArray();
-
         [Fact]
         public void AddsRecordsThroughTheDialog()
         {
@@ -175,17 +67,22 @@ namespace VeldeTo.Tests
         [Fact]
         public void SearchesByTheStartOfTheFamilyNameOnEachTab()
         {
-            foreach (SolnelioDB.EmploeesRow row in new[] { Add("Иванов"), Add("Петров") })
+            foreach (SolnelioDB.EmploeesRow row in new[] { Add("Петров"), Add("Иванов") })
                 row.isResearching = row.isProcessing = true;
+            shown.Clear();
+            // The last row is selected, so the found row sits where a shorter list has no row.
             foreach (string tab in new[] { "searchFIOMainTextBox:mainDataGridView", "searchTextBox:researchingDataGridView", "searchFIOProcessingTextBox:processingDataGridView" })
             {
+                Select(Grid(tab.Split(':')[1]), db.Emploees[1]);
                 Get<TextBox>(tab.Split(':')[0]).Text = "Пет";
                 Assert.Equal(new[] { "Петров" }, Names(Grid(tab.Split(':')[1])));
             }
             foreach (SolnelioDB.EmploeesRow row in db.Emploees)
                 row.isArchive = true;
-            Get<TextBox>("searchFIOArchiveTextBox").Text = "Ива";
-            Assert.Equal(new[] { "Иванов" }, Names(Grid("archiveDataGridView")));
+            Select(Grid("archiveDataGridView"), db.Emploees[1]);
+            Get<TextBox>("searchFIOArchiveTextBox").Text = "Пет";
+            Assert.Equal(new[] { "Петров" }, Names(Grid("archiveDataGridView")));
+            Assert.Empty(shown);
         }
 
         [Fact]
@@ -248,6 +145,98 @@ namespace VeldeTo.Tests
             Assert.Equal(new[] { "Сменить дату исследования?" }, Click("button16_Click", Yes));
             Assert.Equal(new DateTime(2020, 5, 6), row.researchingDate.Date);
             Assert.Equal(new DateTime(2020, 5, 6).ToShortDateString(), row.researchingDateString);
+        }
+
+        // A record with a stored report in slot 1, as finishing the processing leaves it.
+        SolnelioDB.EmploeesRow Reported(string familyName)
+        {
+            SolnelioDB.EmploeesRow row = Add(familyName);
+            row.report1 = new DateTime(2024, 2, 1);
+            row.reportString1 = "01.02.2024";
+            row.test2Result = "2\n0 1 2\n0 1 3\n\n";
+            SolnelioDB.ReportsRow report = db.Reports.NewReportsRow();
+            report.name = row.reportString1 + "_" + row.id;
+            report.test2Result = row.test2Result;
+            report.researching_FIO = row.FIO;
+            report.researching_dateBirth = row.dateBirth;
+            db.Reports.AddReportsRow(report);
+            return row;
+        }
+
+        [Fact]
+        public void ShowsAStoredReportAndAProcessingRecordsReport()
+        {
+            SolnelioDB.EmploeesRow row = Reported("Петров");
+            Reports shown = null;
+            Raise("mainDataGridView_CellClick", new DataGridViewCellEventArgs(6, 0), f =>
+            {
+                shown = (Reports)f;
+                f.Controls.Find("testsReportAdditionTextBox", true)[0].Text = "Вывод";
+                f.DialogResult = DialogResult.Cancel;
+            });
+            Assert.Equal("Эффективный Сотрудник/Отчет/" + row.FIO, shown.Text);
+            Assert.Equal("Вывод", db.Reports[0].additionText);
+            Assert.Equal("", row.testsReportAdditionText);
+
+            row.isProcessing = true;
+            row.fioCoded = "**********";
+            Get<TabControl>("tabControl1").SelectedIndex = 2;
+            Select(Grid("processingDataGridView"), row);
+            Click("showReportButton_Click", f => f.DialogResult = DialogResult.Cancel);
+            Assert.Equal("Эффективный Сотрудник/Отчет/**********", shown.Text);
+            Assert.Equal(row.FIO, shown.fioCoded);
+        }
+
+        [Fact]
+        public void OpensAnAggregatedReportMadeFromTheCheckedRecords()
+        {
+            Reported("Петров").isChecked = true;
+            Reported("Иванов");
+            Assert.Equal(new[] { "Данная операция недоступна в демо-версии программы!" }, Click("agregationButton_Click"));
+            // makeAggrReport is what the demo-blocked button would run.
+            typeof(MainForm).GetMethod("makeAggrReport", All).Invoke(form, new object[] { "Отдел продаж" });
+            string name = DateTime.Now.ToString("dd.MM.yyyy");
+            Click("agrShowButton_Click", f =>
+            {
+                AggrView view = (AggrView)f;
+                Assert.Equal(name, view.dataGridView.Rows[0].Cells[0].Value);
+                Assert.Equal("Отдел продаж", view.dataGridView.Rows[0].Cells[0].ToolTipText);
+                view.name = name;
+                f.DialogResult = DialogResult.OK;
+            });
+            AggrReport report = Get<AggrReport>("aggr_report");
+            Assert.True(report.Visible);
+            Assert.Equal(new[] { "Петров Олег Сергеевич" }, ((DataGridView)Field(report, "mainDataGridView")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FIO"].Value));
+        }
+
+        [Fact]
+        public void SettingsAddsRenamesAndRefusesToDeleteAUsedDepartment()
+        {
+            SolnelioDB.EmploeesRow row = Add("Петров");
+            Click("settingsButton_Click", f =>
+            {
+                Settings settings = (Settings)f;
+                DataGridView departments = settings.departmentDataGridView;
+                // Mono's grid adds its new-entry row twice (the first time with no name, which the
+                // table refuses), so the entry goes into the bound table as that row would put it.
+                SolnelioDB.DepartmentRow added = db.Department.NewDepartmentRow();
+                added.name = "Бухгалтерия";
+                db.Department.AddDepartmentRow(added);
+                DataGridViewRow used = departments.Rows.Cast<DataGridViewRow>().First(r => "Отдел продаж".Equals(r.Cells["name"].Value));
+                departments.CurrentCell = used.Cells["name"];
+                departments.BeginEdit(true);
+                departments.EditingControl.Text = "Отдел кадров";
+                departments.EndEdit();
+                f.BeginInvoke(new Action(() =>
+                {
+                    ((Button)f.Controls.Find("departmentButton", true)[0]).PerformClick();
+                    ((Button)f.Controls.Find("okButton", true)[0]).PerformClick();
+                }));
+            }, Ok, Yes);
+            Assert.Contains("Значение не может быть удалено! Оно используется в базе!", shown);
+            Assert.Equal("Отдел кадров", row.departmentString);
+            Assert.Equal(new[] { "Бухгалтерия", "Отдел кадров" }, db.Department.Select(d => d.name).OrderBy(n => n));
+            Assert.All(db.Department, d => Assert.Equal(DataRowState.Unchanged, d.RowState));
         }
 
         [Fact]
