@@ -237,6 +237,7 @@ namespace VeldeTo
             label2.Text = bsArrgMainPart.List.Count.ToString();
 
             /*вычисление и вывод диаграммы*/
+            motivators_by_name.Clear();
             calculateMotivatorValues(is_actual_up, int.MinValue, int.MaxValue);
             pictureBox.Image = drawChart();
 
@@ -259,6 +260,7 @@ namespace VeldeTo
                 row.text = String.Empty;
                 row.reportName = name;
                 solnelioDB.AggrReportData.AddAggrReportDataRow(row);
+                textBox.Text = String.Empty;
             }
         }
 
@@ -425,8 +427,8 @@ namespace VeldeTo
             // motivators with both values zero.
             is_show_zero_values = min_val == int.MinValue && max_val == int.MaxValue; //если выбран пункт показать все, оставляет включёнными мотиваторы с 0 и 0 на диаграмме
 
-            // Raw per-employee motivator data is built once per window; later calls only regroup
-            // it by the current filter and axis.
+            // Raw per-employee motivator data is built once per loaded report; later calls only
+            // regroup it by the current filter and axis.
             if (motivators_by_name.Count == 0)
             {
                 fillMotivators(); //всегда получает одно и тоже

@@ -744,8 +744,7 @@ namespace VeldeTo
             int suff2 = 1;
             if (s1.Contains("_"))
             {
-                // int.Parse and DateTime.Parse throw on a name that does not fit the pattern.
-                // DateTime.Parse uses the current culture.
+                // int.Parse and DateTime.ParseExact throw on a name that does not fit the pattern.
                 suff1 = int.Parse(s1.Substring(s1.IndexOf("_") + 1));
                 s1 = s1.Remove(s1.IndexOf("_"));
             }
@@ -754,8 +753,8 @@ namespace VeldeTo
                 suff2 = int.Parse(s2.Substring(s2.IndexOf("_") + 1));
                 s2 = s2.Remove(s2.IndexOf("_"));
             }
-            DateTime dt1 = DateTime.Parse(s1);
-            DateTime dt2 = DateTime.Parse(s2);
+            DateTime dt1 = DateTime.ParseExact(s1, "dd.MM.yyyy", null);
+            DateTime dt2 = DateTime.ParseExact(s2, "dd.MM.yyyy", null);
             if (dt1 == dt2)
                 return suff2.CompareTo(suff1);
             return dt2.CompareTo(dt1);
