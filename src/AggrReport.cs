@@ -837,6 +837,7 @@ namespace VeldeTo
             printDocument1.DefaultPageSettings.Landscape = true;
             page_counter = 0;
             splitted_table_index = -1;
+            splitted_lines_index = -1;
             
                 if (printDialog1.ShowDialog() != DialogResult.OK)
                     return;

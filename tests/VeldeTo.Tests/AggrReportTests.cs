@@ -171,31 +171,26 @@ namespace VeldeTo.Tests
             Assert.Contains("Эффективный Сотрудник/Отчет/" + petrov.FIO, Aggr("mainDataGridView_CellClick", new DataGridViewCellEventArgs(5, 0)));
         }
 
-        // Mono checks for an installed printer in PageSettings and PreviewPrintController alike, so
-        // the test plays the printer: the state button1_Click sets, then landscape A4 pages pulled
-        // through the document's PrintPage event until there are no more.
         [Fact]
         public void PrintRendersTheChartPageAndTheTablePage()
         {
             Open();
-            foreach (string field in new[] { "page_counter", "printing_page", "printing_page_from" })
-                typeof(AggrReport).GetField(field, All).SetValue(report, 0);
-            typeof(AggrReport).GetField("printing_page_to", All).SetValue(report, int.MaxValue);
-            PrintPageEventArgs page;
-            List<Bitmap> pages = new List<Bitmap>();
-            do
+            Func<Bitmap[]> print = () =>
             {
-                pages.Add(new Bitmap(1169, 827));
-                using (Graphics g = Graphics.FromImage(pages.Last()))
-                {
-                    g.Clear(Color.White);
-                    page = new PrintPageEventArgs(g, new Rectangle(10, 10, 1149, 807), new Rectangle(0, 0, 1169, 827), new PageSettings());
-                    typeof(PrintDocument).GetMethod("OnPrintPage", All).Invoke(Field(report, "printDocument1"), new object[] { page });
-                }
-            } while (page.HasMorePages && pages.Count < 10);
+                PreviewPrintController preview = new PreviewPrintController();
+                ((PrintDocument)Field(report, "printDocument1")).PrintController = preview;
+                Aggr("button1_Click", EventArgs.Empty, Yes, Ok);
+                return preview.GetPreviewPageInfo().Select(p => (Bitmap)p.Image).ToArray();
+            };
             // Page 1: title, record count and the coloured chart; page 2: the table.
-            Assert.Equal(2, pages.Count);
-            Assert.All(pages, p => Assert.Contains(Enumerable.Range(0, 200 * 100).Select(i => p.GetPixel(i % 200 * 5, i / 200 * 8)), c => c.R != c.G || c.G != c.B));
+            Bitmap[] pages = print();
+            Assert.Equal(2, pages.Length);
+            Assert.All(pages, p => Assert.Contains(Enumerable.Range(0, 160 * 140).Select(i => p.GetPixel(i % 160 * 5, i / 160 * 8)), c => c.R != c.G || c.G != c.B));
+            // A conclusion longer than the first page goes on to the next, and a second print
+            // starts again at the title.
+            ((TextBox)Field(report, "textBox")).Text = string.Join("\r\n", Enumerable.Range(0, 150).Select(i => "Строка " + i));
+            print();
+            Assert.Equal(3, print().Length);
         }
 
         [Fact]

@@ -242,39 +242,28 @@ namespace VeldeTo.Tests
         [Fact]
         public void PrintsTheMainAndArchiveListsPageByPage()
         {
-            for (int i = 0; i < 40; i++)
+            for (int i = 0; i < 65; i++)
             {
                 SolnelioDB.EmploeesRow row = db.Emploees.NewEmploeesRow();
                 row.familyName = row.FIO = "Сотрудник " + i;
-                row.isArchive = i >= 35;
+                row.isArchive = i >= 60;
+                row.isChecked = true;
                 db.Emploees.AddEmploeesRow(row);
             }
-            Assert.Equal(2, Print(0));
-            Assert.Equal(1, Print(2));
+            Assert.Equal(2, Print("button11_Click"));
+            Get<TabControl>("tabControl1").SelectedIndex = 3; // the archive button's tab: a grid never shown prints blank cells
+            Assert.Equal(1, Print("printArchiveButton_Click"));
         }
 
-        // Mono refuses every page setting without an installed printer, so the test plays the
-        // printer: it sets the section as button11_Click (0) and printArchiveButton_Click (2) do and
-        // pulls landscape A4 pages through the document's PrintPage event until there are no more.
-        int Print(int section)
+        // The button's own path prints the checked records to a PreviewPrintController, its
+        // confirmation and printer dialog answered. Mono gives the landscape page portrait
+        // PageBounds (827x1169), so 60 rows fill one sheet and a bit.
+        int Print(string handler)
         {
-            foreach (string field in new[] { "page_counter", "splitted_table_index", "printing_page_to" })
-                typeof(MainForm).GetField(field, All).SetValue(form, field == "page_counter" ? section : field == "printing_page_to" ? int.MaxValue : -1);
-            PrintDocument document = Get<PrintDocument>("printDocument");
-            PrintPageEventArgs page;
-            int pages = 0;
-            do
-            {
-                using (Bitmap sheet = new Bitmap(1169, 827))
-                using (Graphics g = Graphics.FromImage(sheet))
-                {
-                    page = new PrintPageEventArgs(g, new Rectangle(10, 10, 1149, 807), new Rectangle(0, 0, 1169, 827), null);
-                    typeof(PrintDocument).GetMethod("OnPrintPage", All).Invoke(document, new object[] { page });
-                    Assert.NotEqual(Color.FromArgb(0, 0, 0, 0), sheet.GetPixel(40, 60));
-                    pages++;
-                }
-            } while (page.HasMorePages);
-            return pages;
+            PreviewPrintController preview = new PreviewPrintController();
+            Get<PrintDocument>("printDocument").PrintController = preview;
+            Click(handler, Yes, Ok);
+            return preview.GetPreviewPageInfo().Length;
         }
 
         [Fact]
