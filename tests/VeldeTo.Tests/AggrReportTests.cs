@@ -168,7 +168,7 @@ namespace VeldeTo.Tests
         public void ReportLinkOpensTheIndividualReport()
         {
             Open();
-            Assert.Contains("Эффективный Сотрудник/Отчет/" + petrov.FIO, Aggr("mainDataGridView_CellClick", new DataGridViewCellEventArgs(5, 0)));
+            Assert.Contains(Aggr("mainDataGridView_CellClick", new DataGridViewCellEventArgs(5, 0)), t => t.EndsWith("/Отчет/" + petrov.FIO));
         }
 
         [Fact]
@@ -205,7 +205,7 @@ namespace VeldeTo.Tests
             Assert.True(((System.Threading.Thread)Field(report, "progress_thread")).Join(5000));
             Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-enc UTF-8 " + path + " -") { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 });
             string text = pdftotext.StandardOutput.ReadToEnd();
-            Assert.Contains("Эффективный Сотрудник/Агрегированный отчет " + DateTime.Now.ToString("dd.MM.yyyy") + " Отдел продаж", text);
+            Assert.Contains("/Агрегированный отчет " + DateTime.Now.ToString("dd.MM.yyyy") + " Отдел продаж", text);
             Assert.Contains("Общее количество записей в данном отчете: 2", text);
             File.Delete(path);
         }

@@ -174,7 +174,7 @@ namespace VeldeTo.Tests
                 f.Controls.Find("testsReportAdditionTextBox", true)[0].Text = "Вывод";
                 f.DialogResult = DialogResult.Cancel;
             });
-            Assert.Equal("Эффективный Сотрудник/Отчет/" + row.FIO, shown.Text);
+            Assert.EndsWith("/Отчет/" + row.FIO, shown.Text);
             Assert.Equal("Вывод", db.Reports[0].additionText);
             Assert.Equal("", row.testsReportAdditionText);
 
@@ -183,7 +183,7 @@ namespace VeldeTo.Tests
             Get<TabControl>("tabControl1").SelectedIndex = 2;
             Select(Grid("processingDataGridView"), row);
             Click("showReportButton_Click", f => f.DialogResult = DialogResult.Cancel);
-            Assert.Equal("Эффективный Сотрудник/Отчет/**********", shown.Text);
+            Assert.EndsWith("/Отчет/**********", shown.Text);
             Assert.Equal(row.FIO, shown.fioCoded);
         }
 

@@ -27,7 +27,7 @@ namespace VeldeTo.Tests
             SavePDF pdf = new SavePDF();
             pdf.NewDocument();
             pdf.SetAlbumPageSize();
-            pdf.AddText("Эффективный Сотрудник/Агрегированный отчет Отдел продаж");
+            pdf.AddText("Агрегированный отчет Отдел продаж");
             pdf.AddText(String.Empty);
             pdf.AddImage(Picture(pdf.PageWidth, pdf.PageWidth / 2, Color.SteelBlue));
             // Twelve lines below a half-page chart run past the page end, so the last ones go to a new page.
