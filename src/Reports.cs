@@ -106,9 +106,6 @@ namespace VeldeTo
                 if (!motivators_by_name.ContainsKey(row1.motivator))
                 {
                     motivators_by_name[row1.motivator] = new CMotivator();
-                    motivators_by_name[row1.motivator].motivator = row1.motivator;
-                    motivators_by_name[row1.motivator].actualnost = 0;
-                    motivators_by_name[row1.motivator].znachimost = 0;
                     // As in AggrReport, only the first row of a motivator gives its range text.
                     motivators_by_range_motivators[row1.rangeString] = row1.motivator; //конвертор из Range и двойного заполнения в Motivator
 
@@ -180,8 +177,7 @@ namespace VeldeTo
 
         /// <summary>
         /// AggrReport's "Все" view with actualnost on top, for one person: value is the actualnost,
-        /// value_second the znachimost, count 1 when the person has a value, sorted by
-        /// CComplexMotivator.
+        /// value_second the znachimost, sorted by CComplexMotivator.
         /// </summary>
         private void calculateMotivatorValues()
         {
@@ -194,7 +190,6 @@ namespace VeldeTo
                 new_motivator.value = motivators_by_name[motivator].actualnost;
                 new_motivator.value_second = motivators_by_name[motivator].znachimost;
                 new_motivator.motivator = motivator;
-                new_motivator.count = new_motivator.value > 0 || new_motivator.value_second > 0 ? 1 : 0;
                 motivators_complex.Add(new_motivator);
 
                 if (new_motivator.value > value_max)
