@@ -97,6 +97,7 @@ namespace VeldeTo.Tests
         public void ChartSumsTheGroupsActualnostAndZnachimost()
         {
             Open();
+            Assert.True(report.Visible);
             Assert.Contains("Деньги 8|23 2", Bars());
             Assert.Contains("Власть 4|8 1", Bars());
             Assert.Equal("2", ((Label)Field(report, "label2")).Text);
@@ -224,6 +225,7 @@ namespace VeldeTo.Tests
             Assert.Contains(DateTime.Now.ToString("dd.MM.yyyy") + "_2 Только Петров", shown);
             Assert.Same(open, report);
             Assert.Contains("Деньги 4|11 1", Bars());
+            Assert.Equal(new[] { petrov.FIO }, Fios());
             Assert.Equal("", ((TextBox)Field(report, "textBox")).Text);
         }
     }

@@ -188,25 +188,9 @@ namespace VeldeTo.Tests
         }
 
         [Fact]
-        public void OpensAnAggregatedReportMadeFromTheCheckedRecords()
+        public void AggregationButtonIsNotInTheDemo()
         {
-            Reported("Петров").isChecked = true;
-            Reported("Иванов");
             Assert.Equal(new[] { "Данная операция недоступна в демо-версии программы!" }, Click("agregationButton_Click"));
-            // makeAggrReport is what the demo-blocked button would run.
-            typeof(MainForm).GetMethod("makeAggrReport", All).Invoke(form, new object[] { "Отдел продаж" });
-            string name = DateTime.Now.ToString("dd.MM.yyyy");
-            Click("agrShowButton_Click", f =>
-            {
-                AggrView view = (AggrView)f;
-                Assert.Equal(name, view.dataGridView.Rows[0].Cells[0].Value);
-                Assert.Equal("Отдел продаж", view.dataGridView.Rows[0].Cells[0].ToolTipText);
-                view.name = name;
-                f.DialogResult = DialogResult.OK;
-            });
-            AggrReport report = Get<AggrReport>("aggr_report");
-            Assert.True(report.Visible);
-            Assert.Equal(new[] { "Петров Олег Сергеевич" }, ((DataGridView)Field(report, "mainDataGridView")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FIO"].Value));
         }
 
         [Fact]
