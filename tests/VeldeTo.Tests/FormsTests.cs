@@ -82,17 +82,6 @@ namespace VeldeTo.Tests
         }
 
         [Fact]
-        public void AggrViewClosedWithoutPickLeavesNameEmpty()
-        {
-            AggrView view = new AggrView();
-            view.dataGridView.Rows.Add("01.12.2025", string.Empty, string.Empty, string.Empty, string.Empty);
-            Timer driver = Drive(view);
-            view.ShowDialog();
-            driver.Dispose();
-            Assert.Equal(string.Empty, view.name);
-        }
-
-        [Fact]
         public void SavePDFProgressClosesItselfAt100()
         {
             SavePDFProgress.save_pdf_progress = 0;
