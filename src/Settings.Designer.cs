@@ -35,6 +35,8 @@ namespace VeldeTo
             // 
             // departmentDataGridView
             // 
+            this.departmentDataGridView.AllowUserToAddRows = false;
+            this.departmentDataGridView.AllowUserToDeleteRows = false;
             this.departmentDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.departmentDataGridView.ColumnHeadersVisible = false;
             this.departmentDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -49,7 +51,9 @@ namespace VeldeTo
             this.departmentDataGridView.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.departmentDataGridView_CellBeginEdit);
             this.departmentDataGridView.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.departmentDataGridView_RowValidating);
             this.departmentDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.departmentDataGridView_CellEndEdit);
+            this.departmentDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.addEntryRow);
             this.departmentDataGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.departmentDataGridView_KeyDown);
+            this.departmentDataGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.settingsGrid_MouseMove);
             // 
             // id
             // 
@@ -79,6 +83,8 @@ namespace VeldeTo
             // 
             // dolzhnostDataGridView
             // 
+            this.dolzhnostDataGridView.AllowUserToAddRows = false;
+            this.dolzhnostDataGridView.AllowUserToDeleteRows = false;
             this.dolzhnostDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dolzhnostDataGridView.ColumnHeadersVisible = false;
             this.dolzhnostDataGridView.Location = new System.Drawing.Point(12, 156);
@@ -91,7 +97,9 @@ namespace VeldeTo
             this.dolzhnostDataGridView.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dolzhnostDataGridView_CellBeginEdit);
             this.dolzhnostDataGridView.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dolzhnostDataGridView_RowValidating);
             this.dolzhnostDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dolzhnostDataGridView_CellEndEdit);
+            this.dolzhnostDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.addEntryRow);
             this.dolzhnostDataGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dolzhnostDataGridView_KeyDown);
+            this.dolzhnostDataGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.settingsGrid_MouseMove);
             // 
             // label3
             // 
@@ -104,6 +112,8 @@ namespace VeldeTo
             // 
             // operatorDataGridView
             // 
+            this.operatorDataGridView.AllowUserToAddRows = false;
+            this.operatorDataGridView.AllowUserToDeleteRows = false;
             this.operatorDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.operatorDataGridView.ColumnHeadersVisible = false;
             this.operatorDataGridView.Location = new System.Drawing.Point(12, 287);
@@ -116,7 +126,9 @@ namespace VeldeTo
             this.operatorDataGridView.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.operatorDataGridView_CellBeginEdit);
             this.operatorDataGridView.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.operatorDataGridView_RowValidating);
             this.operatorDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.operatorDataGridView_CellEndEdit);
+            this.operatorDataGridView.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.addEntryRow);
             this.operatorDataGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.operatorDataGridView_KeyDown);
+            this.operatorDataGridView.MouseMove += new System.Windows.Forms.MouseEventHandler(this.settingsGrid_MouseMove);
             // 
             // okButton
             // 
@@ -144,6 +156,7 @@ namespace VeldeTo
             this.cancelButton.UseVisualStyleBackColor = true;
             this.cancelButton.MouseLeave += new System.EventHandler(this.cancelButton_MouseLeave);
             this.cancelButton.MouseEnter += new System.EventHandler(this.cancelButton_MouseEnter);
+            this.cancelButton.MouseMove += new System.Windows.Forms.MouseEventHandler(this.cancelButton_MouseMove);
             // 
             // departmentButton
             // 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -10,9 +11,9 @@ namespace VeldeTo
     {
 
         /// <summary>
-        /// Shared lookup dataset passed in by the caller. The three grids bind straight to its
-        /// Department, Dolzhnost and Operator tables, and renames are written into its Emploees
-        /// rows.
+        /// Shared lookup dataset passed in by the caller. The three grids show copies of its
+        /// Department, Dolzhnost and Operator tables (see fillGrid), and renames are written into
+        /// its Emploees rows.
         /// </summary>
         SolnelioDB solnelioDB;
         /// <summary>
@@ -156,26 +157,89 @@ namespace VeldeTo
         /// </summary>
         private void Settings_Load(object sender, EventArgs e)
         {
-            this.departmentDataGridView.DataSource = solnelioDB.Department.DataSet;
-            this.departmentDataGridView.DataMember = "Department";
+            fillGrid(this.departmentDataGridView, solnelioDB.Department);
             this.departmentDataGridView.Columns["id"].Visible = false;
             this.departmentDataGridView.Columns["name"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.departmentDataGridView.Columns["colorNumber"].Visible = false;
             this.departmentDataGridView.Columns["index"].Visible = false;
 
-            this.dolzhnostDataGridView.DataSource = solnelioDB.Dolzhnost.DataSet;
-            this.dolzhnostDataGridView.DataMember = "Dolzhnost";
+            fillGrid(this.dolzhnostDataGridView, solnelioDB.Dolzhnost);
             this.dolzhnostDataGridView.Columns["id"].Visible = false;
             this.dolzhnostDataGridView.Columns["name"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.dolzhnostDataGridView.Columns["colorNumber"].Visible = false;
             this.dolzhnostDataGridView.Columns["index"].Visible = false;
 
-            this.operatorDataGridView.DataSource = solnelioDB.Operator.DataSet;
-            this.operatorDataGridView.DataMember = "Operator";
+            fillGrid(this.operatorDataGridView, solnelioDB.Operator);
             this.operatorDataGridView.Columns["id"].Visible = false;
             this.operatorDataGridView.Columns["name"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             this.operatorDataGridView.Columns["colorNumber"].Visible = false;
             this.operatorDataGridView.Columns["index"].Visible = false;
+        }
+
+        /// <summary>
+        /// The grids hold copies of the lists rather than being bound to them: Mono's DataGridView
+        /// loses the entry typed into a bound grid's new-entry row and keeps its current cell on
+        /// rows that are gone. Each open copies the rows in, and saveGrid writes them back when
+        /// the dialog closes with OK. New entries are typed into the empty row that addEntryRow
+        /// keeps at the end.
+        /// </summary>
+        private void fillGrid(DataGridView grid, DataTable table)
+        {
+            foreach (string column in new string[] { "id", "name", "colorNumber", "index" })
+            {
+                if (!grid.Columns.Contains(column))
+                {
+                    grid.Columns.Add(column, column);
+                }
+            }
+            grid.Rows.Clear();
+            foreach (DataRow row in table.Select())
+            {
+                grid.Rows.Add(row["id"], row["name"], row["colorNumber"], row["index"]);
+            }
+        }
+
+        /// <summary>
+        /// Keeps an empty row at the end of the grid for typing a new entry. The grids' own
+        /// new-entry row is off (AllowUserToAddRows): under Mono its cell reads null until the
+        /// edit has ended, so CellEndEdit could not check the typed name.
+        /// </summary>
+        private void addEntryRow(object sender, EventArgs e)
+        {
+            DataGridView grid = (DataGridView)sender;
+            if (grid.Rows.Count == 0 || grid.Rows[grid.Rows.Count - 1].Cells["name"].Value.ToString() != string.Empty)
+            {
+                grid.Rows.Add(null, string.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Renames and reorders the table rows kept in the grid, adds the rows typed into it (they
+        /// have no id yet) and deletes the table rows that are no longer in it. Rows with an empty
+        /// name (the entry row, a rejected entry) are left out, as Settings_Shown drops them.
+        /// </summary>
+        private void saveGrid(DataGridView grid, DataTable table)
+        {
+            List<DataRow> removed = new List<DataRow>(table.Select());
+            foreach (DataGridViewRow grid_row in grid.Rows)
+            {
+                if (grid_row.Cells["name"].Value.ToString() == string.Empty)
+                {
+                    continue;
+                }
+                DataRow row = removed.Find(r => r["id"].Equals(grid_row.Cells["id"].Value)) ?? table.NewRow();
+                removed.Remove(row);
+                row["name"] = grid_row.Cells["name"].Value;
+                row["index"] = Convert.ToString(grid_row.Cells["index"].Value);
+                if (row.RowState == DataRowState.Detached)
+                {
+                    table.Rows.Add(row);
+                }
+            }
+            foreach (DataRow row in removed)
+            {
+                row.Delete();
+            }
         }
 
         /// <summary>
@@ -829,6 +893,12 @@ namespace VeldeTo
 
                 }
             }
+            if (this.DialogResult == DialogResult.OK)
+            {
+                saveGrid(departmentDataGridView, solnelioDB.Department);
+                saveGrid(dolzhnostDataGridView, solnelioDB.Dolzhnost);
+                saveGrid(operatorDataGridView, solnelioDB.Operator);
+            }
             // Reset so that the flags do not carry over if the dialog is shown again.
             is_pressed_button_ok = false;
             is_pressed_button_cancel = false;
@@ -868,8 +938,24 @@ namespace VeldeTo
         {
         }
 
+        /// <summary>
+        /// Mono raises no MouseEnter on a button that the pointer was over when the dialog last
+        /// closed, so a move over OK or Cancel also counts as entering it.
+        /// </summary>
         private void okButton_MouseMove(object sender, MouseEventArgs e)
         {
+            if (!is_pressed_button_ok)
+            {
+                okButton_MouseEnter(sender, e);
+            }
+        }
+
+        private void cancelButton_MouseMove(object sender, MouseEventArgs e)
+        {
+            if (!is_pressed_button_cancel)
+            {
+                cancelButton_MouseEnter(sender, e);
+            }
         }
 
         /// <summary>
@@ -908,8 +994,8 @@ namespace VeldeTo
 
         /// <summary>
         /// Cleanup runs each time the form is shown. Rows whose name is an empty string are
-        /// removed, and AcceptChanges makes the removals count as unchanged. Grids with one row or
-        /// fewer are skipped.
+        /// removed from the grid, and from the table when the dialog closes with OK. Grids with one
+        /// row or fewer are skipped.
         /// </summary>
         private void Settings_Shown(object sender, EventArgs e)
         {
@@ -968,8 +1054,8 @@ namespace VeldeTo
 
             // Sorts by name, then writes "a" repeated k+1 times into index. For example, row 0
             // gets "a" and row 2 gets "aaa". Sorting on index keeps the alphabetical order while
-            // letting later rows keep their place. AcceptChanges keeps these writes from counting
-            // as edits.
+            // letting later rows keep their place. The index reaches the table when the dialog
+            // closes with OK.
             dolzhnostDataGridView.Sort(dolzhnostDataGridView.Columns["name"], ListSortDirection.Ascending);
             for (k = 0; k < dolzhnostDataGridView.Rows.Count; k++)
             {
@@ -1020,6 +1106,9 @@ namespace VeldeTo
 
 
             colorizeSettingsGrids();
+            addEntryRow(departmentDataGridView, e);
+            addEntryRow(dolzhnostDataGridView, e);
+            addEntryRow(operatorDataGridView, e);
             
             // The binding work above may have set a result, so it is cleared here. FormClosing
             // treats None as a close made with neither button.
@@ -1039,6 +1128,15 @@ namespace VeldeTo
         private void operatorButton_MouseEnter(object sender, EventArgs e)
         {
             is_remove_button_clicking = true;
+        }
+
+        /// <summary>
+        /// Mono drops the MouseLeave of a delete button that the pointer leaves while the refusal
+        /// message is open, so a move over a grid also counts as leaving the delete buttons.
+        /// </summary>
+        private void settingsGrid_MouseMove(object sender, MouseEventArgs e)
+        {
+            is_remove_button_clicking = false;
         }
 
         private void departmentButton_MouseLeave(object sender, EventArgs e)

@@ -752,7 +752,6 @@ namespace VeldeTo {
                 base.Columns.Add(this.columnindex);
                 this.columnid.AutoIncrement = true;
                 this.columnname.AllowDBNull = false;
-                this.columnname.DefaultValue = ((string)(""));
                 this.columncolorNumber.AllowDBNull = false;
                 this.columncolorNumber.DefaultValue = ((int)(0));
                 this.columnindex.AllowDBNull = false;
@@ -874,7 +873,6 @@ namespace VeldeTo {
                 base.Columns.Add(this.columnindex);
                 this.columnid.AutoIncrement = true;
                 this.columnname.AllowDBNull = false;
-                this.columnname.DefaultValue = ((string)(""));
                 this.columncolorNumber.AllowDBNull = false;
                 this.columncolorNumber.DefaultValue = ((int)(0));
                 this.columnindex.AllowDBNull = false;
@@ -996,7 +994,6 @@ namespace VeldeTo {
                 base.Columns.Add(this.columnindex);
                 this.columnid.AutoIncrement = true;
                 this.columnname.AllowDBNull = false;
-                this.columnname.DefaultValue = ((string)(""));
                 this.columncolorNumber.AllowDBNull = false;
                 this.columncolorNumber.DefaultValue = ((int)(0));
                 this.columnindex.AllowDBNull = false;

@@ -193,34 +193,82 @@ namespace VeldeTo.Tests
             Assert.Equal(new[] { "Данная операция недоступна в демо-версии программы!" }, Click("agregationButton_Click"));
         }
 
+        // The Settings dialog as a user drives it under Mono: names typed into the grids' entry
+        // rows, reopened to rename, delete and be refused (button, Delete key), then an edit
+        // cancelled. A button the pointer was over when the dialog closed gets no MouseEnter on
+        // the next open, and a delete button gets no MouseLeave while its refusal is open: only
+        // MouseMove comes.
         [Fact]
-        public void SettingsAddsRenamesAndRefusesToDeleteAUsedDepartment()
+        public void SettingsTakesTypedEntriesAndReopens()
         {
             SolnelioDB.EmploeesRow row = Add("Петров");
-            Click("settingsButton_Click", f =>
+            string[] dialog = { "Настройка полей базы данных" };
+            Assert.Equal(dialog, Click("settingsButton_Click", Later(f =>
             {
                 Settings settings = (Settings)f;
-                DataGridView departments = settings.departmentDataGridView;
-                // Mono's grid adds its new-entry row twice (the first time with no name, which the
-                // table refuses), so the entry goes into the bound table as that row would put it.
-                SolnelioDB.DepartmentRow added = db.Department.NewDepartmentRow();
-                added.name = "Бухгалтерия";
-                db.Department.AddDepartmentRow(added);
-                DataGridViewRow used = departments.Rows.Cast<DataGridViewRow>().First(r => "Отдел продаж".Equals(r.Cells["name"].Value));
-                departments.CurrentCell = used.Cells["name"];
-                departments.BeginEdit(true);
-                departments.EditingControl.Text = "Отдел кадров";
-                departments.EndEdit();
-                f.BeginInvoke(new Action(() =>
-                {
-                    ((Button)f.Controls.Find("departmentButton", true)[0]).PerformClick();
-                    ((Button)f.Controls.Find("okButton", true)[0]).PerformClick();
-                }));
-            }, Ok, Yes);
-            Assert.Contains("Значение не может быть удалено! Оно используется в базе!", shown);
+                Type(settings.departmentDataGridView, "Склад");
+                Type(settings.departmentDataGridView, "Цех");
+                Type(settings.operatorDataGridView, "Иванова");
+                Press(f, "okButton");
+            })));
+            Assert.Equal(new[] { "Отдел продаж", "Склад", "Цех" }, db.Department.Select(d => d.name).OrderBy(n => n));
+            Assert.Equal(new[] { "Иванова" }, db.Operator.Select(o => o.name));
+            Click("settingsButton_Click", Later(f =>
+            {
+                DataGridView departments = ((Settings)f).departmentDataGridView;
+                Type(departments, "Отдел кадров", "Отдел продаж");
+                Action<string> current = name => departments.CurrentCell = departments.Rows.Cast<DataGridViewRow>().First(r => name.Equals(r.Cells["name"].Value)).Cells["name"];
+                current("Склад");
+                Fire(departments, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                current("Отдел кадров");
+                Button delete = (Button)f.Controls.Find("departmentButton", true)[0];
+                Fire(delete, "OnMouseEnter", EventArgs.Empty);
+                delete.PerformClick();
+                Fire(departments, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                Fire(departments, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
+                Type(departments, "цех");
+                Press(f, "okButton");
+            }), Ok, Ok, Ok);
+            string refused = "Значение не может быть удалено! Оно используется в базе!";
+            Assert.Equal(dialog.Concat(new[] { refused, refused, "Вы ввели значение, которое уже имеется в списке! Изменение отменено." }), shown);
             Assert.Equal("Отдел кадров", row.departmentString);
-            Assert.Equal(new[] { "Бухгалтерия", "Отдел кадров" }, db.Department.Select(d => d.name).OrderBy(n => n));
+            Assert.Equal(new[] { "Отдел кадров", "Цех" }, db.Department.Select(d => d.name).OrderBy(n => n));
             Assert.All(db.Department, d => Assert.Equal(DataRowState.Unchanged, d.RowState));
+            Assert.Equal(dialog, Click("settingsButton_Click", Later(f =>
+            {
+                Type(((Settings)f).departmentDataGridView, "Склад", "Цех");
+                Press(f, "cancelButton");
+            })));
+            Assert.Equal(new[] { "Отдел кадров", "Цех" }, db.Department.Select(d => d.name).OrderBy(n => n));
+        }
+
+        // Types into the grid's last row (the entry row), or over the row named `over`, as the grid
+        // does it for a user: current cell, begin edit, the editing control's text, end edit.
+        static void Type(DataGridView grid, string text, string over = null)
+        {
+            DataGridViewRow row = over == null ? grid.Rows[grid.Rows.Count - 1] : grid.Rows.Cast<DataGridViewRow>().First(r => over.Equals(r.Cells["name"].Value));
+            grid.CurrentCell = row.Cells["name"];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.EndEdit();
+        }
+
+        // Runs the dialog's part after the answering timer's tick, so that it answers the message
+        // boxes the part opens.
+        static Action<Form> Later(Action<Form> part) => f => f.BeginInvoke(new Action(() => part(f)));
+
+        static void Fire(Control control, string on, EventArgs e) => typeof(Control).GetMethod(on, All).Invoke(control, new object[] { e });
+
+        // The pointer moves over the button (MouseMove only, see above) and clicks it. Should the
+        // dialog not take the press for OK or Cancel, its save prompt is answered No (so that the
+        // dialog closes) and stands in shown.
+        void Press(Form f, string name)
+        {
+            Button button = (Button)f.Controls.Find(name, true)[0];
+            Fire(button, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 5, 5, 0));
+            replies.Enqueue(prompt => prompt.DialogResult = DialogResult.No);
+            button.PerformClick();
+            replies.Clear();
         }
 
         [Fact]
