@@ -395,6 +395,8 @@ namespace VeldeTo
             this.mainDataGridView.Size = new System.Drawing.Size(834, 186);
             this.mainDataGridView.TabIndex = 0;
             this.mainDataGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.mainDataGridView_CellClick);
+            // Mono raises ColumnHeaderMouseClick for a header click, not CellClick.
+            this.mainDataGridView.ColumnHeaderMouseClick += (s, e) => this.mainDataGridView_CellClick(s, new System.Windows.Forms.DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
             this.mainDataGridView.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.mainDataGridView_DataBindingComplete);
             // 
             // bsArrgMainPart

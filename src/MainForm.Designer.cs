@@ -375,6 +375,8 @@ namespace VeldeTo
             this.mainDataGridView.Size = new System.Drawing.Size(100, 100);
             this.mainDataGridView.TabIndex = 0;
             this.mainDataGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.mainDataGridView_CellClick);
+            // Mono raises ColumnHeaderMouseClick for a header click, not CellClick.
+            this.mainDataGridView.ColumnHeaderMouseClick += (s, e) => this.mainDataGridView_CellClick(s, new System.Windows.Forms.DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
             this.mainDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.mainDataGridView_CellContentClick);
             this.mainDataGridView.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.mainDataGridView_CellContentDoubleClick);
             this.mainDataGridView.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView1_DataBindingComplete);
@@ -914,6 +916,8 @@ namespace VeldeTo
             this.researchingDataGridView.Size = new System.Drawing.Size(100, 100);
             this.researchingDataGridView.TabIndex = 0;
             this.researchingDataGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.researchingDataGridView_CellClick);
+            // Mono raises ColumnHeaderMouseClick for a header click, not CellClick.
+            this.researchingDataGridView.ColumnHeaderMouseClick += (s, e) => this.researchingDataGridView_CellClick(s, new System.Windows.Forms.DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
             this.researchingDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.researchingDataGridView_CellContentClick);
             this.researchingDataGridView.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.researchingDataGridView_CellContentDoubleClick);
             this.researchingDataGridView.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.researchingDataGridView_DataBindingComplete);
@@ -1171,6 +1175,8 @@ namespace VeldeTo
             this.processingDataGridView.Size = new System.Drawing.Size(100, 100);
             this.processingDataGridView.TabIndex = 0;
             this.processingDataGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.processingDataGridView_CellClick);
+            // Mono raises ColumnHeaderMouseClick for a header click, not CellClick.
+            this.processingDataGridView.ColumnHeaderMouseClick += (s, e) => this.processingDataGridView_CellClick(s, new System.Windows.Forms.DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
             this.processingDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.processingDataGridView_CellContentClick);
             this.processingDataGridView.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.processingDataGridView_CellContentDoubleClick);
             this.processingDataGridView.SelectionChanged += new System.EventHandler(this.processingDataGridView_SelectionChanged);
@@ -1391,6 +1397,8 @@ namespace VeldeTo
             this.archiveDataGridView.Size = new System.Drawing.Size(100, 100);
             this.archiveDataGridView.TabIndex = 0;
             this.archiveDataGridView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.archiveDataGridView_CellClick);
+            // Mono raises ColumnHeaderMouseClick for a header click, not CellClick.
+            this.archiveDataGridView.ColumnHeaderMouseClick += (s, e) => this.archiveDataGridView_CellClick(s, new System.Windows.Forms.DataGridViewCellEventArgs(e.ColumnIndex, e.RowIndex));
             this.archiveDataGridView.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.archiveDataGridView_CellContentClick);
             this.archiveDataGridView.CellContentDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.archiveDataGridView_CellContentDoubleClick);
             this.archiveDataGridView.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.archiveDataGridView_DataBindingComplete);

@@ -166,9 +166,13 @@ namespace VeldeTo.Tests
         }
 
         [Fact]
-        public void ReportLinkOpensTheIndividualReport()
+        public void TableSortsByReportDateAndItsLinkOpensTheIndividualReport()
         {
             Open();
+            DataGridView grid = (DataGridView)Field(report, "mainDataGridView");
+            ClickHeader(grid, 5);
+            Assert.Equal(ivanov.reportString1, grid[5, 0].Value);
+            ClickHeader(grid, 5);
             Assert.Contains(Aggr("mainDataGridView_CellClick", new DataGridViewCellEventArgs(5, 0)), t => t.EndsWith("/Отчет/" + petrov.FIO));
         }
 

@@ -119,6 +119,16 @@ namespace VeldeTo.Tests
                     grid.CurrentCell = r.Cells[1];
         }
 
+        // A click on a column header through the grid's own mouse handling, which under Mono
+        // raises ColumnHeaderMouseClick and no CellClick.
+        protected static void ClickHeader(DataGridView grid, int column)
+        {
+            Rectangle cell = grid.GetCellDisplayRectangle(column, -1, false);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string on in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(Control).GetMethod(on, All).Invoke(grid, new object[] { click });
+        }
+
         protected static string[] Names(DataGridView grid) => grid.Rows.Cast<DataGridViewRow>().Select(r => ((SolnelioDB.EmploeesRow)((DataRowView)r.DataBoundItem).Row).familyName).ToArray();
     }
 }

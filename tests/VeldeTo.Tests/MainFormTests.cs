@@ -97,28 +97,37 @@ namespace VeldeTo.Tests
             Assert.Equal(new[] { "Скрытые записи отсутствуют!" }, Click("showButton_Click"));
         }
 
+        // On each tab one click on the check-all header checks the listed records and counts
+        // them, a second unchecks them; one click on the date header orders by date, a second
+        // reverses the order (the lists start newest first).
         [Fact]
-        public void HeaderCheckBoxChecksAllAndCounts()
+        public void HeaderClicksCheckAllAndSortByDate()
         {
-            Add("Иванов");
-            Add("Петров");
-            Raise("mainDataGridView_CellClick", new DataGridViewCellEventArgs(0, -1));
-            Assert.True(db.Emploees.All(r => r.isChecked));
-            Assert.Equal("2", Text("label15"));
-            Raise("mainDataGridView_CellClick", new DataGridViewCellEventArgs(0, -1));
-            Assert.Equal("0", Text("label15"));
-        }
-
-        [Fact]
-        public void SortsByTheFirstReportDate()
-        {
-            Add("Иванов").report1 = new DateTime(2021, 1, 1);
-            Add("Петров").report1 = new DateTime(2020, 1, 1);
-            Assert.Equal(new[] { "Иванов", "Петров" }, Names(Grid("mainDataGridView")));
-            Raise("mainDataGridView_CellClick", new DataGridViewCellEventArgs(6, -1));
-            Assert.Equal(new[] { "Петров", "Иванов" }, Names(Grid("mainDataGridView")));
-            Raise("mainDataGridView_CellClick", new DataGridViewCellEventArgs(6, -1));
-            Assert.Equal(new[] { "Иванов", "Петров" }, Names(Grid("mainDataGridView")));
+            var tabs = new[] { ("mainDataGridView", "label15", 6, "report1"), ("researchingDataGridView", "label16", 7, "researchingDate"),
+                ("processingDataGridView", "label18", 4, "researchingDate"), ("archiveDataGridView", "label20", 6, "report1") };
+            for (int i = 0; i < 8; i++)
+            {
+                SolnelioDB.EmploeesRow row = Add("Сотрудник " + i);
+                row.isResearching = i / 2 == 1;
+                row.isProcessing = i / 2 == 2;
+                row.isArchive = i / 2 == 3;
+                row.report1 = row.researchingDate = new DateTime(2020 + i % 2, 1, 1);
+            }
+            for (int tab = 0; tab < 4; tab++)
+            {
+                (string name, string counter, int column, string date) = tabs[tab];
+                Get<TabControl>("tabControl1").SelectedIndex = tab;
+                DataGridView grid = Grid(name);
+                Func<DateTime[]> dates = () => grid.Rows.Cast<DataGridViewRow>().Select(r => (DateTime)((DataRowView)r.DataBoundItem)[date]).ToArray();
+                ClickHeader(grid, 0);
+                Assert.Equal(grid.Rows.Count.ToString(), Text(counter));
+                ClickHeader(grid, 0);
+                Assert.Equal("0", Text(counter));
+                ClickHeader(grid, column);
+                Assert.Equal(dates().OrderBy(d => d), dates());
+                ClickHeader(grid, column);
+                Assert.Equal(dates().OrderByDescending(d => d), dates());
+            }
         }
 
         [Fact]
