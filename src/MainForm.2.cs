@@ -545,6 +545,10 @@ namespace VeldeTo
                 }
                 System.Threading.Thread.Sleep(1000);
                 init_form.Visible = false;
+                // Mono binds a grid's columns to the data when the grid's window is made, so the
+                // grids on tabs not shown yet read empty cells; binding them again binds them now.
+                setEnabledDataGrids(false);
+                setEnabledDataGrids(true);
                 
                 bsActiveEmploees.Sort = "report1 DESC";
                 bsArchive.Sort = "report1 DESC";

@@ -163,6 +163,12 @@ namespace VeldeTo.Tests
         public void ApplyAnswersPlusMovesTheCheckedReportsIntoThePickedRecord()
         {
             SolnelioDB.EmploeesRow target = Imported("Иванов"), same = Imported("Петров"), newer = Imported("Сидоров");
+            // The processing tab, not shown yet, does its deferred work for the new records.
+            Timer selection = Get<Timer>("processingSelChangeTimer");
+            Assert.True(selection.Enabled);
+            while (selection.Enabled)
+                Application.DoEvents();
+            Assert.Empty(shown);
             Finish(target, new DateTime(2020, 5, 6));
             Finish(same, new DateTime(2020, 5, 6));
             Finish(newer, new DateTime(2021, 7, 8));

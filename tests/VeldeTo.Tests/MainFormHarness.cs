@@ -88,7 +88,7 @@ namespace VeldeTo.Tests
                 replies.Enqueue(answer);
             typeof(MainForm).GetMethod(handler, All).Invoke(form, new object[] { null, args });
             Assert.True(replies.Count == 0, string.Join(" | ", shown));
-            Assert.DoesNotContain(shown, m => m.Contains("Exception"));
+            Assert.False(shown.Any(m => m.Contains("Exception")), string.Join(" | ", shown));
             return new List<string>(shown);
         }
 
