@@ -97,8 +97,9 @@ namespace VeldeTo
                 }
 
                 // Runs after box 2 may already have been reverted above, so it compares the
-                // current contents. An empty box 1 never equals a non-empty box 2.
-                if (semanTextBox1.Text.ToLower() == semanTextBox2.Text.ToLower())
+                // current contents, and is skipped when the revert left box 2 empty. An empty box 1
+                // never equals a non-empty box 2.
+                if (semanTextBox2.Text != string.Empty && semanTextBox1.Text.ToLower() == semanTextBox2.Text.ToLower())
                 {
                     if (success)
                     {
@@ -132,7 +133,7 @@ namespace VeldeTo
                     success = false;
                 }
 
-                if (semanTextBox1.Text.ToLower() == semanTextBox3.Text.ToLower())
+                if (semanTextBox3.Text != string.Empty && semanTextBox1.Text.ToLower() == semanTextBox3.Text.ToLower())
                 {
                     if (success)
                     {
@@ -149,7 +150,7 @@ namespace VeldeTo
                     success = false;
                 }
 
-                if (semanTextBox2.Text.ToLower() == semanTextBox3.Text.ToLower())
+                if (semanTextBox3.Text != string.Empty && semanTextBox2.Text.ToLower() == semanTextBox3.Text.ToLower())
                 {
                     if (success)
                     {
@@ -179,7 +180,7 @@ namespace VeldeTo
                     success = false;
                 }
 
-                if (semanTextBox1.Text.ToLower() == semanTextBox4.Text.ToLower())
+                if (semanTextBox4.Text != string.Empty && semanTextBox1.Text.ToLower() == semanTextBox4.Text.ToLower())
                 {
                     if (success)
                     {
@@ -196,7 +197,7 @@ namespace VeldeTo
                     success = false;
                 }
 
-                if (semanTextBox2.Text.ToLower() == semanTextBox4.Text.ToLower())
+                if (semanTextBox4.Text != string.Empty && semanTextBox2.Text.ToLower() == semanTextBox4.Text.ToLower())
                 {
                     if (success)
                     {
@@ -213,7 +214,7 @@ namespace VeldeTo
                     success = false;
                 }
 
-                if (semanTextBox3.Text.ToLower() == semanTextBox4.Text.ToLower())
+                if (semanTextBox4.Text != string.Empty && semanTextBox3.Text.ToLower() == semanTextBox4.Text.ToLower())
                 {
                     if (success)
                     {
@@ -243,7 +244,7 @@ namespace VeldeTo
                     success = false;
                 }
 
-                if (semanTextBox1.Text.ToLower() == semanTextBox5.Text.ToLower())
+                if (semanTextBox5.Text != string.Empty && semanTextBox1.Text.ToLower() == semanTextBox5.Text.ToLower())
                 {
                     if (success)
                     {
@@ -260,7 +261,7 @@ namespace VeldeTo
                     success = false;
                 }
 
-                if (semanTextBox2.Text.ToLower() == semanTextBox5.Text.ToLower())
+                if (semanTextBox5.Text != string.Empty && semanTextBox2.Text.ToLower() == semanTextBox5.Text.ToLower())
                 {
                     if (success)
                     {
@@ -277,7 +278,7 @@ namespace VeldeTo
                     success = false;
                 }
 
-                if (semanTextBox3.Text.ToLower() == semanTextBox5.Text.ToLower())
+                if (semanTextBox5.Text != string.Empty && semanTextBox3.Text.ToLower() == semanTextBox5.Text.ToLower())
                 {
                     if (success)
                     {
@@ -294,7 +295,7 @@ namespace VeldeTo
                     success = false;
                 }
 
-                if (semanTextBox4.Text.ToLower() == semanTextBox5.Text.ToLower())
+                if (semanTextBox5.Text != string.Empty && semanTextBox4.Text.ToLower() == semanTextBox5.Text.ToLower())
                 {
                     if (success)
                     {
@@ -312,7 +313,7 @@ namespace VeldeTo
                 }
             }
 
-            return true;
+            return success;
         }
 
         /// <summary>

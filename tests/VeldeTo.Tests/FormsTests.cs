@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -79,6 +80,35 @@ namespace VeldeTo.Tests
             driver.Dispose();
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal("01.11.2025_2", view.name);
+        }
+
+        // OK with a built-in motivator: the box says so, the entry goes back and the dialog stays
+        // open for a correction; OK then closes it.
+        [Fact]
+        public void ClientModuleSettingsOkRefusesABuiltInMotivatorAndStaysOpen()
+        {
+            ClientModuleSettings form = new ClientModuleSettings();
+            Button ok = (Button)form.Controls["okButton"];
+            Form box = null;
+            bool open_after_refusal = false;
+            string reverted = null;
+            // Mono fires no tick of a timer whose tick is still running, so the box is answered
+            // by a timer of its own.
+            Timer answerer = new Timer { Interval = 100 };
+            answerer.Tick += (s, e) => box = box ?? Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f != form);
+            answerer.Tick += (s, e) => { if (box != null && box.Visible) box.DialogResult = DialogResult.OK; };
+            answerer.Start();
+            Timer driver = Drive(form,
+                () => { form.semanTextBox1.Text = "деньги"; ok.PerformClick(); },
+                () => { open_after_refusal = form.Visible; reverted = form.semanTextBox1.Text; form.semanTextBox1.Text = "Клиенты"; ok.PerformClick(); });
+            DialogResult result = form.ShowDialog();
+            driver.Dispose();
+            answerer.Dispose();
+            Assert.NotNull(box);
+            Assert.True(open_after_refusal);
+            Assert.Equal(string.Empty, reverted);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal("Клиенты", form.semanTextBox1.Text);
         }
 
         [Fact]
