@@ -449,8 +449,8 @@ namespace VeldeTo
                 {
                     return;
                 }
-                // Only the edited value is trimmed. The other names are only lowercased, so "
-                // Sales " and "sales" clash but "sales" and "Sales " do not.
+                // The names are compared lowercased and trimmed, so " Sales " and "sales" clash
+                // either way round.
                 string changed_value = departmentDataGridView.Rows[e.RowIndex].Cells["name"].Value.ToString().ToLower().Trim();
 
                 for (int k = 0; k < departmentDataGridView.Rows.Count; k++)
@@ -459,7 +459,7 @@ namespace VeldeTo
                     {
                         continue;
                     }
-                    if (departmentDataGridView.Rows[k].Cells["name"].Value != null && changed_value == departmentDataGridView.Rows[k].Cells["name"].Value.ToString().ToLower())
+                    if (departmentDataGridView.Rows[k].Cells["name"].Value != null && changed_value == departmentDataGridView.Rows[k].Cells["name"].Value.ToString().ToLower().Trim())
                     {
                         // CancelEdit is called before the old text is put back. Otherwise the
                         // duplicate would stay in the cell editor.
@@ -599,7 +599,7 @@ namespace VeldeTo
                     {
                         continue;
                     }
-                    if (dolzhnostDataGridView.Rows[k].Cells["name"].Value != null && changed_value == dolzhnostDataGridView.Rows[k].Cells["name"].Value.ToString().ToLower())
+                    if (dolzhnostDataGridView.Rows[k].Cells["name"].Value != null && changed_value == dolzhnostDataGridView.Rows[k].Cells["name"].Value.ToString().ToLower().Trim())
                     {
                         dolzhnostDataGridView.CancelEdit();
                         dolzhnostDataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = dolzhnost_editing_cell;
@@ -728,7 +728,7 @@ namespace VeldeTo
                     {
                         continue;
                     }
-                    if (operatorDataGridView.Rows[k].Cells["name"].Value != null && changed_value == operatorDataGridView.Rows[k].Cells["name"].Value.ToString().ToLower())
+                    if (operatorDataGridView.Rows[k].Cells["name"].Value != null && changed_value == operatorDataGridView.Rows[k].Cells["name"].Value.ToString().ToLower().Trim())
                     {
                         operatorDataGridView.CancelEdit();
                         operatorDataGridView.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = operator_editing_cell;
@@ -898,6 +898,20 @@ namespace VeldeTo
                 saveGrid(departmentDataGridView, solnelioDB.Department);
                 saveGrid(dolzhnostDataGridView, solnelioDB.Dolzhnost);
                 saveGrid(operatorDataGridView, solnelioDB.Operator);
+            }
+            else
+            {
+                // CellEndEdit writes a rename into the records as it is made; closed without OK,
+                // the lists keep their names, so the records get them back.
+                foreach (SolnelioDB.EmploeesRow row in solnelioDB.Emploees.Rows)
+                {
+                    if (row.DepartmentRow != null && row.departmentString != row.DepartmentRow.name)
+                        row.departmentString = row.DepartmentRow.name;
+                    if (row.DolzhnostRow != null && row.dolzhnostString != row.DolzhnostRow.name)
+                        row.dolzhnostString = row.DolzhnostRow.name;
+                    if (row.OperatorRow != null && row.operatorString != row.OperatorRow.name)
+                        row.operatorString = row.OperatorRow.name;
+                }
             }
             // Reset so that the flags do not carry over if the dialog is shown again.
             is_pressed_button_ok = false;

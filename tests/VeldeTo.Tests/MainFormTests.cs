@@ -243,12 +243,20 @@ namespace VeldeTo.Tests
             Assert.Equal("Отдел кадров", row.departmentString);
             Assert.Equal(new[] { "Отдел кадров", "Цех" }, db.Department.Select(d => d.name).OrderBy(n => n));
             Assert.All(db.Department, d => Assert.Equal(DataRowState.Unchanged, d.RowState));
-            Assert.Equal(dialog, Click("settingsButton_Click", Later(f =>
+            // A name is a duplicate whatever spaces it or the other has; a rename reaches the
+            // record at once, and Cancel takes it back.
+            string renamed = null;
+            Assert.Equal(dialog.Concat(new[] { "Вы ввели значение, которое уже имеется в списке! Изменение отменено." }), Click("settingsButton_Click", Later(f =>
             {
-                Type(((Settings)f).departmentDataGridView, "Склад", "Цех");
+                DataGridView departments = ((Settings)f).departmentDataGridView;
+                Type(departments, " Склад ", "Цех");
+                Type(departments, "склад");
+                Type(departments, "Кадры", "Отдел кадров");
+                renamed = row.departmentString;
                 Press(f, "cancelButton");
-            })));
+            }), Ok));
             Assert.Equal(new[] { "Отдел кадров", "Цех" }, db.Department.Select(d => d.name).OrderBy(n => n));
+            Assert.Equal(new[] { "Кадры", "Отдел кадров" }, new[] { renamed, row.departmentString });
         }
 
         // Types into the grid's last row (the entry row), or over the row named `over`, as the grid
