@@ -574,11 +574,10 @@ namespace VeldeTo
                 for(int h = 0; h < mainDataGridView.Rows.Count; h++)
                 {
                     bsDolzhnost.Filter = "id=" + mainDataGridView.Rows[h].Cells["dolzhnostId"].Value.ToString();
-                    if (bsDolzhnost.Count == 0)
+                    if (bsDolzhnost.Count != 0)
                     {
-                        continue;
+                        mainDataGridView.Rows[h].Cells["dolzhnost"].Value = ((SolnelioDB.DolzhnostRow)((DataRowView)bsDolzhnost.List[0]).Row).name;
                     }
-                    mainDataGridView.Rows[h].Cells["dolzhnost"].Value = ((SolnelioDB.DolzhnostRow)((DataRowView)bsDolzhnost.List[0]).Row).name;
                     bsDepartment.Filter = "id=" + mainDataGridView.Rows[h].Cells["departmentId"].Value.ToString();
                     if (bsDepartment.Count == 0)
                     {

@@ -355,6 +355,7 @@ namespace VeldeTo
 			row1.researching_operator=row2.researching_operator;
 			row1.researching_working=row2.researching_working;
 			row1.test1Result=row2.test1Result;
+			row1.test1Text=row2.test1Text;
 			row1.test2Result=row2.test2Result;
 			row1.test2Text=row2.test2Text;
 			row1.test3Result=row2.test3Result;
@@ -902,7 +903,7 @@ namespace VeldeTo
                 // The asterisk and percent sign are wrapped in brackets and single quotes are
                 // doubled, so typed text is not read as wildcards or as the end of the string in
                 // the filter expression.
-                search_text=search_text.Replace("[","!!!%!!!").Replace("]","[]]").Replace("%","[%]").Replace("*","[*]").Replace("!!!%!!!","[[]").Replace("'","''");
+                search_text=search_text.Replace("[","!!!#!!!").Replace("]","[]]").Replace("%","[%]").Replace("*","[*]").Replace("!!!#!!!","[[]").Replace("'","''");
                 
                 // The trailing * makes every field a prefix match. The id prefix is kept in front
                 // so an existing id restriction still applies.

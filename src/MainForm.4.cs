@@ -328,6 +328,7 @@ namespace VeldeTo
 
                 yPosition = 0; //вторая таблица на следующей странице напечатается в самом начале, поэтому позиция печати 0
             }
+            page_bmp.Dispose();
             #endregion
 
             #region reverting to original table

@@ -468,6 +468,7 @@ namespace VeldeTo
             {
                 AboutBox ab = new AboutBox();
                 ab.ShowDialog();
+                ab.Dispose();
             }
             catch (Exception ex)
             {
@@ -831,6 +832,7 @@ namespace VeldeTo
                 aggr_report.Show();
                 aggr_report.colorizeMainDataGrid();
             }
+            av.Dispose();
         }
 
         /// <summary>

@@ -395,7 +395,7 @@ namespace VeldeTo
                 // placeholder so that the brackets added by the next replacements are not escaped
                 // again, and is finally turned into "[[]". ']', '%' and '*' are wrapped in
                 // brackets and quotes are doubled. For example "a[b'" becomes "a[[]b''".
-                search_string = search_string.Replace("[", "!!!%!!!").Replace("]", "[]]").Replace("%", "[%]").Replace("*", "[*]").Replace("!!!%!!!", "[[]").Replace("'", "''"); 
+                search_string = search_string.Replace("[", "!!!#!!!").Replace("]", "[]]").Replace("%", "[%]").Replace("*", "[*]").Replace("!!!#!!!", "[[]").Replace("'", "''"); 
 
                 // The trailing '*' gives prefix matching on each name field. An empty search
                 // therefore shows every archived row.
@@ -831,7 +831,7 @@ namespace VeldeTo
             {
                 try
                 {
-                    System.Diagnostics.Process.Start("iexplore.exe http://www.veldeto.ru/");
+                    System.Diagnostics.Process.Start("iexplore.exe", "http://www.veldeto.ru/");
                 }
                 catch (Exception)
                 {
@@ -860,7 +860,7 @@ namespace VeldeTo
 
                 string temp_filter = string.Empty;
                 string search_string = searchFIOMainTextBox.Text;
-                search_string = search_string.Replace("[", "!!!%!!!").Replace("]", "[]]").Replace("%", "[%]").Replace("*", "[*]").Replace("!!!%!!!", "[[]").Replace("'", "''");
+                search_string = search_string.Replace("[", "!!!#!!!").Replace("]", "[]]").Replace("%", "[%]").Replace("*", "[*]").Replace("!!!#!!!", "[[]").Replace("'", "''");
 
                 setEnabledDataGrids(false);
                 // ids_filter is placed directly before the expression, so it must be empty or end
@@ -900,7 +900,7 @@ namespace VeldeTo
                 setEnabledDataGrids(true);
 
                 string search_string = searchFIOProcessingTextBox.Text;
-                search_string = search_string.Replace("[", "!!!%!!!").Replace("]", "[]]").Replace("%", "[%]").Replace("*", "[*]").Replace("!!!%!!!", "[[]").Replace("'", "''");
+                search_string = search_string.Replace("[", "!!!#!!!").Replace("]", "[]]").Replace("%", "[%]").Replace("*", "[*]").Replace("!!!#!!!", "[[]").Replace("'", "''");
 
                 bsProcessing.Filter = ids_filter + "isProcessing=True AND isArchive=False AND (name LIKE '" + search_string + "*' OR familyName LIKE '" + search_string + "*' OR secondName LIKE '" + search_string + "*' OR FIO LIKE '" + search_string + "*' OR text_field LIKE '" + search_string + "*')";
                 setEnabledDataGrids(false);
@@ -1070,6 +1070,7 @@ namespace VeldeTo
             new_row.test1Result = row.test1Result;
             new_row.test2Result = row.test2Result;
             new_row.test3Result = row.test3Result;
+            new_row.test1Text = row.interpretationAdditionText;
             new_row.test2Text = row.test2AdditionText;
             new_row.test3Text = row.test3AdditionText;
             new_row.additionText = row.testsReportAdditionText;

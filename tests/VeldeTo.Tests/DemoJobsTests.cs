@@ -129,15 +129,23 @@ namespace VeldeTo.Tests
         {
             SolnelioDB.EmploeesRow row = Imported("Петров");
             Finish(row, new DateTime(2020, 5, 6));
+            row.interpretationAdditionText = "Интерпретация";
             Finish(row, new DateTime(2021, 7, 8));
             Assert.Equal(new[] { new DateTime(2021, 7, 8).ToShortDateString(), new DateTime(2020, 5, 6).ToShortDateString(), "" },
                 new[] { row.reportString1, row.reportString2, row.reportString3 });
             Assert.Equal(new DateTime(2021, 7, 8), row.report1);
             SolnelioDB.ReportsRow report = db.Reports.Single(r => r.name == row.reportString1 + "_" + row.id);
             Assert.Equal(row.test2Result, report.test2Result);
+            Assert.Equal("Интерпретация", report.test1Text);
             Assert.Equal(row.FIO, report.researching_FIO);
             Assert.Equal(2, db.Reports.Count);
             Assert.Empty(shown);
+            // copyReportsRow copies a stored report, its texts included, under the name up to "_".
+            SolnelioDB.ReportsRow copy = db.Reports.NewReportsRow();
+            Assert.True((bool)Call("copyReportsRow", copy, report));
+            Assert.Equal(row.reportString1 + "_", copy.name);
+            Assert.Equal("Интерпретация", copy.test1Text);
+            Assert.Equal(report.test3Result, copy.test3Result);
         }
 
         [Fact]
