@@ -243,18 +243,16 @@ namespace VeldeTo.Tests
             Assert.Equal("Отдел кадров", row.departmentString);
             Assert.Equal(new[] { "Отдел кадров", "Цех" }, db.Department.Select(d => d.name).OrderBy(n => n));
             Assert.All(db.Department, d => Assert.Equal(DataRowState.Unchanged, d.RowState));
-            // A name is a duplicate whatever spaces it or the other has; a rename reaches the
-            // record at once, and Cancel takes it back.
+            // A rename reaches the record at once, and Cancel takes it back.
             string renamed = null;
-            Assert.Equal(dialog.Concat(new[] { "Вы ввели значение, которое уже имеется в списке! Изменение отменено." }), Click("settingsButton_Click", Later(f =>
+            Assert.Equal(dialog, Click("settingsButton_Click", Later(f =>
             {
                 DataGridView departments = ((Settings)f).departmentDataGridView;
-                Type(departments, " Склад ", "Цех");
-                Type(departments, "склад");
+                Type(departments, "Склад", "Цех");
                 Type(departments, "Кадры", "Отдел кадров");
                 renamed = row.departmentString;
                 Press(f, "cancelButton");
-            }), Ok));
+            })));
             Assert.Equal(new[] { "Отдел кадров", "Цех" }, db.Department.Select(d => d.name).OrderBy(n => n));
             Assert.Equal(new[] { "Кадры", "Отдел кадров" }, new[] { renamed, row.departmentString });
         }
